@@ -129,13 +129,13 @@ namespace Core
         public static InvTypes GetInvType( int typeID )
         {
             var query = from i in CoreClass.EveDataset.invTypes where i.typeID == typeID select i;
-            return query as InvTypes;
+            return query.Select(i => new InvTypes(i)).FirstOrDefault();
         }
 
         public static InvTypes GetInvType(string typeName)
         {
             var query = from i in CoreClass.EveDataset.invTypes where i.typeName == typeName select i;
-            return query as InvTypes;
+            return query.Select(i => new InvTypes(i)).FirstOrDefault();
         }
 
         /// <summary>

@@ -17,11 +17,8 @@ namespace Core.Database
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class invControlTowerResourcesRow : global::System.Data.DataRow
         {
-            
-            private invControlTowerResourcesDataTable tableinvControlTowerResources;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public double minSecurityLevel

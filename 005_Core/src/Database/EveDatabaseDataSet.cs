@@ -377,6 +377,12 @@ namespace Core.Database {
             private dgmAttributeTypesDataTable tabledgmAttributeTypes;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal dgmAttributeTypesRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tabledgmAttributeTypes = ((dgmAttributeTypesDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public byte unitID {
                 get {
                     try {
@@ -981,8 +987,7 @@ namespace Core.Database {
             public byte purpose {
                 get {
                     try {
-                        // DBNull is rethrown as StrongTypingException. This class offers no
-                        // Is...Null method, so callers must use DataRow.IsNull on the column.
+                        // DBNull is rethrown as StrongTypingException. Check IspurposeNull first.
                         return ((byte)(this[this.tableinvControlTowerResources.purposeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {

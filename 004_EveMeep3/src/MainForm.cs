@@ -1,0 +1,32 @@
+using System;
+using System.Windows.Forms;
+using Core;
+
+namespace EveMeep3
+{
+    public partial class MainForm : Form
+    {
+        private static MainForm m_instance;
+
+        public MainForm()
+        {
+            InitializeComponent();
+            m_instance = this;
+        }
+
+        private void MainForm_Load(object sender, EventArgs e)
+        {
+            CoreClass.Initialize();
+        }
+
+        private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+        }
+
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+    }
+}

@@ -1,0 +1,30 @@
+using System;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Core;
+using EveMeep3;
+using Xunit;
+
+namespace Tests.Host
+{
+    public class StartTests
+    {
+        [Fact]
+        public void ProgramStartsLoadsTheDatabaseAndClosesCleanly()
+        {
+            int loadsBefore = NotificationLog.Notifications.ToArray().Count(n => n.Message.Contains("Database Finished Loading"));
+            var form = new MainForm();
+            form.Show();
+            DateTime until = DateTime.Now.AddSeconds(30);
+            while (NotificationLog.Notifications.ToArray().Count(n => n.Message.Contains("Database Finished Loading")) == loadsBefore)
+            {
+                Assert.True(DateTime.Now < until, "the database did not finish loading");
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            form.Close();
+            Assert.True(form.IsDisposed);
+        }
+    }
+}
