@@ -1,5 +1,7 @@
 using System;
+using System.Configuration;
 using System.Linq;
+using System.Net;
 using System.Threading;
 using Core;
 using Xunit;
@@ -30,6 +32,48 @@ namespace Tests
                 }
                 m_loaded = true;
             }
+        }
+    }
+
+    /// <summary>
+    /// The stand-in server, started once inside the test run, and the settings that point at it.
+    /// </summary>
+    public static class TestStub
+    {
+        private static string m_url;
+
+        /// <summary>
+        /// Base address of the stand-in, ending in '/'.
+        /// </summary>
+        public static string Url
+        {
+            get
+            {
+                lock (typeof(TestStub))
+                {
+                    if (m_url == null)
+                    {
+                        int port = 18765;
+                        while (true)
+                        {
+                            try { StubServer.Server.Start(port); break; }
+                            catch (HttpListenerException) { port++; }
+                        }
+                        m_url = "http://127.0.0.1:" + port + "/";
+                    }
+                    return m_url;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Sets a setting of the part that holds type t, as its config file would.
+        /// </summary>
+        public static void SetSetting(Type t, string name, object value)
+        {
+            Type settings = t.Assembly.GetTypes().First(x => x.Name == "Settings" && typeof(ApplicationSettingsBase).IsAssignableFrom(x));
+            var instance = (ApplicationSettingsBase)settings.GetProperty("Default").GetValue(null);
+            instance[name] = value;
         }
     }
 }
