@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Core;
+using Pricing;
 
 namespace EveMeep3
 {
@@ -17,10 +18,12 @@ namespace EveMeep3
         private void MainForm_Load(object sender, EventArgs e)
         {
             CoreClass.Initialize();
+            Prices.Initialize();
         }
 
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            Prices.Close();
         }
 
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)

@@ -710,10 +710,10 @@ namespace Pricing
                     isCached = false; 
             } 
  
-            // A cache only counts as fresh when there are at least as many timestamp rows as price
-            // sources and none is older than 6 hours; fewer rows means at least one source has not
-            // been cached yet.
-            if (RowCnt >= PricesSource.Length) 
+            // A cache only counts as fresh when there are at least as many timestamp rows as enabled
+            // price sources and none is older than 6 hours; fewer rows means at least one source has
+            // not been cached yet.
+            if (RowCnt >= PricesSource.Count(ps => ps.Enabled)) 
                 return isCached; 
             else 
                 return false; 
@@ -939,9 +939,9 @@ namespace Pricing
                 } 
             } 
  
-            // Walks every enum value from BuyLow to BuildCost, so it relies on those values being
-            // contiguous and BuildCost being the last one.
-            for (PricingType pt = PricingType.BuyLow; pt <= PricingType.BuildCost; pt++) 
+            // Walks every enum value from BuyLow to BuyLast, so it relies on those values being
+            // contiguous.
+            for (PricingType pt = PricingType.BuyLow; pt <= PricingType.BuyLast; pt++) 
             { 
                 bool isBp = false; 
                 // When IsBP answers for this item, BuildCost is listed under a blueprint label,
@@ -974,7 +974,7 @@ namespace Pricing
                 { 
                     PricesDataSet.ItemTypeDefaultsRow defRow = PDataSet.ItemTypeDefaults.FindBytypeIDname(typeID, s); 
                     if (defRow != null) 
-                        return GetItemPrice(typeID, defRow.regionID, (PricingType)defRow.pricingType); 
+                        return GetItemPrice(typeID, defRow.regionID == 0 ? DefaultRegionID : defRow.regionID, (PricingType)defRow.pricingType); 
                     else 
                     { 
                         return 0; 

@@ -12,7 +12,7 @@ namespace Pricing
     {
         EveCentral=0,
         EveMetrics=1,
-        EveCSV=2
+        CSV=2
     }
 
     public enum PricingDefault

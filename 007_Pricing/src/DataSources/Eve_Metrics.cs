@@ -33,7 +33,7 @@ namespace Pricing.DataSources
             getPriceHistoryCallCache.Clear();
         }
 
-        static string m_uri = "http://www.eve-metrics.com/";
+        static string m_uri { get { return Properties.Settings.Default.EveMetricsUrl; } }
         static string AppKey = "YOUR_APP_KEY";
         /// <summary>
         /// Fixed culture so service numbers such as "1234.56" parse the same on any machine
