@@ -57,7 +57,7 @@ namespace Tests
                         while (true)
                         {
                             try { StubServer.Server.Start(port); break; }
-                            catch (HttpListenerException) { port++; }
+                            catch (Exception) { port++; }
                         }
                         m_url = "http://127.0.0.1:" + port + "/";
                     }

@@ -5,7 +5,7 @@ using System.IO;
 using System.Data;
 using Core;
 using EveAPI.API;
-using EveAPI.API.EntityDataset;
+using static EveAPI.API.EntityDataset;
 
 namespace EveAPI
 {

@@ -200,8 +200,8 @@ namespace EveAPI
             if (xdoc == null) return;
 
 
-            XmlNodeList nl = xdoc.SelectNodes("/eveapi/result/generalSettings");
-            XmlNodeList combatNL = xdoc.SelectNodes("/eveapi/result/combatSettings");
+            XmlNodeList nl = xdoc.SelectNodes("/eveapi/result/generalSettings/*");
+            XmlNodeList combatNL = xdoc.SelectNodes("/eveapi/result/combatSettings/*");
 
             XmlNode node = xdoc.SelectSingleNode("/eveapi/result");
             string stateT = "";

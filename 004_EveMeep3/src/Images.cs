@@ -9,7 +9,7 @@ namespace EveMeep3
 {
     public static class Images
     {
-        private static string itemDownloadURL = "http://wiki.eveonline.com/w/images_icons/";
+        private static string itemDownloadURL { get { return Properties.Settings.Default.ItemPictureUrl; } }
 
         /// <summary>
         /// Maps a root market group ID to a download folder. Only the listed groups give the icon

@@ -95,7 +95,7 @@ namespace EveMeep3
             for (int i = 0; i < asms.Length; i++)
             {
                 // Assemblies with no Location, such as dynamic ones, are skipped.
-                if (string.IsNullOrEmpty(asms[i].Location))
+                if (asms[i].IsDynamic || string.IsNullOrEmpty(asms[i].Location))
                     continue;
                 string dir = Path.GetDirectoryName(asms[i].Location);
                 // Only assemblies loaded from the executable's own folder are listed. The compare

@@ -19,6 +19,9 @@ namespace Invention
     {
          public static InventionData IData;
 
+        // The background read, so that an update waits for the saved file before counting jobs.
+        public static IAsyncResult ReadResult;
+
         public static void Initialize()
         {
             IData = new InventionData();
@@ -26,7 +29,7 @@ namespace Invention
             // Loading runs on a thread-pool thread, so Initialize returns before the XML is read
             // and the update has run.
             Action a = () => { ReadInventionData(); };
-            a.BeginInvoke(null, null);
+            ReadResult = a.BeginInvoke(null, null);
         }
 
         public static void Close()
@@ -90,6 +93,7 @@ namespace Invention
 
         public static void UpdateInvention()
         {
+            lock (IData)
             foreach (EveAPI.BaseEntity entity in Common.Profile.EntityList)
             {
                 // Only completed jobs with activityID 8 are counted, and sorting by install time
@@ -98,6 +102,7 @@ namespace Invention
                                  where a.activityID == 8 && a.completed == true
                                  orderby a.installTime
                                  select a;
+                lock (entity.API.Industry)
                 foreach (EntityDataset.IndustryRow rowInv in inventions)
                 {
                     // The (installerID, jobID) row marks a job as already counted, so re-running
@@ -201,13 +206,29 @@ namespace Invention
 
         public void Initialize()
         {
+            Invention.Initialize();
+            Common.ProfileChangedEvent += Common_ProfileChangedEvent;
             ((UserControl1)m_MainInterface).LoadCombobox();
+        }
+
+        // The statistics follow the profile opened and each update it brings in, once the saved
+        // file has been read.
+        private void Common_ProfileChangedEvent(object sender, EventArgs e)
+        {
+            ((EveAPI.Profile)sender).ProfileUpdatedEvent += Profile_ProfileUpdatedEvent;
+            Profile_ProfileUpdatedEvent(sender, e);
+        }
+
+        private void Profile_ProfileUpdatedEvent(object sender, EventArgs e)
+        {
+            Invention.ReadResult.AsyncWaitHandle.WaitOne();
+            Invention.UpdateInvention();
         }
 
         /// <summary>
         /// Disposing the plugin saves the statistics to disk.
         /// </summary>
-        public void Dispose() { Invention.Close(); }
+        public void Dispose() { Common.ProfileChangedEvent -= Common_ProfileChangedEvent; Invention.Close(); }
 
         public void DispAbout()
         {

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Core;
 using Core.Database;
-using Core.DBAccess;
 using Pricing;
 
 namespace Production_Calculator
@@ -193,7 +192,7 @@ namespace Production_Calculator
             // price.
             if (bprow != null)
                 if ((short)e.TypeID == bprow.productTypeID && e.RegionID == Prices.DefaultRegionID)
-                    ProductPrice = Prices.GetItemPrice(bprow.productTypeID, PricingDefault.Buy);
+                    ProductPrice = Prices.GetItemPrice(bprow.productTypeID, PricingDefault.ItemBuy);
         }
         #endregion
 

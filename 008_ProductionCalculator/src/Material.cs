@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using Core;
 using Core.Database;
-using Core.DBAccess;
 using Pricing;
 
 namespace Production_Calculator
@@ -66,7 +65,7 @@ namespace Production_Calculator
             // collection's updated event.
             m_adjustedAmount = amount;
 
-            m_price = Prices.GetItemPrice(m_typeID, PricingDefault.Buy);
+            m_price = Prices.GetItemPrice(m_typeID, PricingDefault.ItemBuy);
 
             System.Windows.Forms.ComboBox cb = new System.Windows.Forms.ComboBox();
             List<string> items = Prices.GetPriceSelections(typeID);
@@ -77,7 +76,7 @@ namespace Production_Calculator
             }
 
             // The selector starts on the Buy entry, matching the price taken above.
-            cb.Text = Prices.GetPricingDefaultString((int)PricingDefault.Buy);
+            cb.Text = " " + Prices.GetPricingDefaultString((int)PricingDefault.ItemBuy);
 
             priceSelectorCB = cb;
         }
@@ -86,10 +85,10 @@ namespace Production_Calculator
         #region Class Event Handlers
         void Prices_PriceChanged(object sender, Prices.PriceChangedEventArgs e)
         {
-            // Only a price change for this type in the default region updates the price, always
-            // from the Buy price.
+            // Only a price change for this type in the default region updates the price, from the
+            // selector's choice.
             if ((short)e.TypeID == m_typeID && e.RegionID == Prices.DefaultRegionID)
-                Price = Prices.GetItemPrice(m_typeID, PricingDefault.Buy);
+                Price = Prices.GetItemPrice(m_typeID, priceSelectorCB.Text);
         }
         #endregion
 

@@ -9,8 +9,6 @@ namespace EveAPI.API {
     public partial class EntityDataset : global::System.Data.DataSet {
         public partial class IndustryRow : global::System.Data.DataRow {
             
-            private IndustryDataTable tableIndustry;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int containerID {
                 get {

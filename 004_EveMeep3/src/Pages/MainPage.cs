@@ -286,7 +286,7 @@ EveAPI.BaseEntity entity=m_prof.GetEntity(entityID);
 ZedGraph.DataSourcePointList pointList=new ZedGraph.DataSourcePointList();
 // Journal rows for this account, newest first. ZedGraph reads them by the member names "date" and
 // "balance", so those columns must keep these names.
-pointList.DataSource=(entity.API.WalletJournal.Where(w=>w.accountKey==acct).OrderByDescending(w=>w.date));
+pointList.DataSource=(entity.API.WalletJournal.Where(w=>w.accountKey==acct).OrderByDescending(w=>w.date).ToList());
 pointList.XDataMember="date";
 pointList.YDataMember="balance";
 // New CurveItem with the pointsList as its data source

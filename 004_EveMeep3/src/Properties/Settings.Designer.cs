@@ -24,5 +24,14 @@ namespace EveMeep3.Properties {
                 this["DefaultProfilePath"] = value;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://wiki.eveonline.com/w/images_icons/")]
+        public string ItemPictureUrl {
+            get {
+                return ((string)(this["ItemPictureUrl"]));
+            }
+        }
     }
 }

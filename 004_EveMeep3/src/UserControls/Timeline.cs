@@ -233,6 +233,7 @@ namespace EveMeep3.UserControls
             {
                 components.Dispose();
             }
+            Common.ProfileChangedEvent -= Common_ProfileChangedEvent;
             base.Dispose(disposing);
         }
 
@@ -980,6 +981,8 @@ namespace EveMeep3.UserControls
                 DataRow[] ir;
                 foreach (EveAPI.BaseEntity entity in Common.Profile.EntityList)
                 {
+                    if (entity.ID == installerID)
+                        return entity.Name;
                     ir = entity.API.MemberTracking.Select("characterID = " + installerID.ToString());
 
                     if (ir.Length > 0)
