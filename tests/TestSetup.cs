@@ -60,10 +60,25 @@ namespace Tests
                             catch (Exception) { port++; }
                         }
                         m_url = "http://127.0.0.1:" + port + "/";
+                        // Mono waits at exit for requests still under way, which the stand-in
+                        // must then still answer.
+                        AppDomain.CurrentDomain.ProcessExit += (s, e) => WaitForIdleThreadPool();
                     }
                     return m_url;
                 }
             }
+        }
+
+        private static void WaitForIdleThreadPool()
+        {
+            int max, available, io;
+            ThreadPool.GetMaxThreads(out max, out io);
+            DateTime until = DateTime.Now.AddSeconds(60);
+            do
+            {
+                Thread.Sleep(100);
+                ThreadPool.GetAvailableThreads(out available, out io);
+            } while (available < max && DateTime.Now < until);
         }
 
         /// <summary>

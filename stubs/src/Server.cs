@@ -63,12 +63,19 @@ namespace StubServer
                 ctx.Response.StatusCode = 500;
                 body = System.Text.Encoding.UTF8.GetBytes(ex.Message);
             }
-            if (body != null)
+            try
             {
-                ctx.Response.ContentType = contentType;
-                ctx.Response.OutputStream.Write(body, 0, body.Length);
+                if (body != null)
+                {
+                    ctx.Response.ContentType = contentType;
+                    ctx.Response.OutputStream.Write(body, 0, body.Length);
+                }
+                ctx.Response.Close();
             }
-            ctx.Response.Close();
+            catch (Exception)
+            {
+                // The caller has gone away.
+            }
         }
     }
 }

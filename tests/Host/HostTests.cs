@@ -52,6 +52,22 @@ namespace Tests.Host
             get { return Path.Combine(CoreClass.Pathing.getResourcePath(), "Prices.xml"); }
         }
 
+        /// <summary>
+        /// Waits, showing what the updates bring, until no update is left running: a window
+        /// closed under a running update would leave it waiting for that window for ever.
+        /// </summary>
+        static void Settle()
+        {
+            int idle = 0, max, available, io;
+            ThreadPool.GetMaxThreads(out max, out io);
+            Pump(() =>
+            {
+                ThreadPool.GetAvailableThreads(out available, out io);
+                idle = available == max ? idle + 1 : 0;
+                return idle > 25;
+            }, "the updates to end");
+        }
+
         static Control Page(MainForm form)
         {
             return Field<PageContentPanel>(form, "pageContentPanel").Controls[0];
@@ -73,8 +89,7 @@ namespace Tests.Host
             form.Show();
             Assert.NotSame(opened, Common.Profile);
             Assert.Equal(path, Common.Profile.FilePath);
-            int seen = -1;
-            Pump(() => { int now = Api.RequestsSince(0, Api.Key(Common.Profile)).Count; bool quiet = now == seen; seen = now; Thread.Sleep(500); return quiet; }, "the first update round to end");
+            Settle();
             Pump(() => Field<ListView>(Page(form), "ordersListView").Items.Count > 0, "the main page to reload");
             return form;
         }
@@ -93,10 +108,11 @@ namespace Tests.Host
             Assert.Contains(orders.Items.Cast<ListViewItem>(), i => i.Group.Header == "Sell Orders");
             Assert.NotEmpty(Field<ListView>(page, "industryListView").Items);
             Assert.NotEmpty(Field<ListBox>(page, "notifyListBox").Items);
-            Assert.NotEmpty(Field<ZedGraph.ZedGraphControl>(page, "zedGraphControl1").GraphPane.CurveList[0].Points.Count.ToString());
+            Assert.True(Field<ZedGraph.ZedGraphControl>(page, "zedGraphControl1").GraphPane.CurveList[0].Points.Count > 0);
 
             string key = Api.Key(Common.Profile);
             File.Delete(PricesFile);
+            Settle();
             form.Close();
             Assert.True(File.Exists(PricesFile));
             Thread.Sleep(300);
@@ -143,6 +159,7 @@ namespace Tests.Host
             Call(Page(form), "accountsListView_MouseDoubleClick", null, null);
             var journal = Field<ListView>(Assert.IsType<WalletDetailPage>(Page(form)), "journalListView");
             Assert.NotEmpty(journal.Items);
+            Settle();
             form.Close();
         }
 
@@ -224,6 +241,7 @@ namespace Tests.Host
             string tip = Field<ToolTip>(timeline, "toolTip1").GetToolTip(timeline);
             Assert.Contains(CoreClass.EveDataset.invTypes.FindBytypeID((short)job.installedItemTypeID).typeName, tip);
             Assert.Contains("Installer: " + Common.Profile.EntityList.Single(e => e.ID == job.installerID).Name, tip);
+            Settle();
             form.Close();
         }
 

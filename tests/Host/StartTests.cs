@@ -14,6 +14,7 @@ namespace Tests.Host
         public void ProgramStartsLoadsTheDatabaseAndClosesCleanly()
         {
             int loadsBefore = NotificationLog.Notifications.ToArray().Count(n => n.Message.Contains("Database Finished Loading"));
+            TestStub.SetSetting(typeof(MainForm), "DefaultProfilePath", "");
             var form = new MainForm();
             form.Show();
             DateTime until = DateTime.Now.AddSeconds(30);

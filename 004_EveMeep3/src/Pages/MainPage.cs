@@ -261,7 +261,7 @@ if(notifyListBox.InvokeRequired)
 {
 Action<object,NotificationLog.NotificationEventArgs> dgate=new Action<object,NotificationLog.NotificationEventArgs>(NotificationLog_Notification);
 // Invoke blocks the raising thread until the entry has been inserted.
-this.Invoke(dgate,new object[] {sender,args});
+notifyListBox.Invoke(dgate,new object[] {sender,args});
 }
 else
 {
@@ -320,7 +320,7 @@ Action action=delegate()
 {
 LoadIndustryJobs();
 };
-this.Invoke(action);
+industryListView.Invoke(action);
 }
 else
 {
@@ -388,7 +388,7 @@ Action action=delegate()
 {
 LoadOrders();
 };
-this.Invoke(action);
+ordersListView.Invoke(action);
 }
 else
 {

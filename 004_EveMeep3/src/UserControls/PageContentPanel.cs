@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 
 namespace EveMeep3.UserControls
@@ -7,16 +8,32 @@ namespace EveMeep3.UserControls
     /// </summary>
     public class PageContentPanel : Panel
     {
-        /// <summary>
-        /// Under Mono, windows of a page that were made before the page had a parent (a chart
-        /// makes its window as it is built) stay outside the main window; making the panel's
-        /// window anew puts them in place.
-        /// </summary>
         protected override void OnControlAdded(ControlEventArgs e)
         {
             base.OnControlAdded(e);
-            if (IsHandleCreated)
-                RecreateHandle();
+            AddAgain(e.Control);
+        }
+
+        /// <summary>
+        /// Under Mono, a chart makes its window as it is built, before its page has a parent, and
+        /// that window and its tab page's stay outside the main window; adding them to their
+        /// parents again puts them in place.
+        /// </summary>
+        private static void AddAgain(Control control)
+        {
+            foreach (Control child in control.Controls.Cast<Control>().ToArray())
+                AddAgain(child);
+            if (control is ZedGraph.ZedGraphControl || control is TabPage)
+            {
+                Control parent = control.Parent;
+                int index = parent.Controls.GetChildIndex(control);
+                int selected = parent is TabControl ? ((TabControl)parent).SelectedIndex : -1;
+                parent.Controls.Remove(control);
+                parent.Controls.Add(control);
+                parent.Controls.SetChildIndex(control, index);
+                if (selected >= 0)
+                    ((TabControl)parent).SelectedIndex = selected;
+            }
         }
     }
 }
