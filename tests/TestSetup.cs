@@ -53,6 +53,8 @@ namespace Tests
                 {
                     if (m_url == null)
                     {
+                        // The stand-in answers on the thread pool that the updates wait on.
+                        ThreadPool.SetMinThreads(32, 32);
                         int port = 18765;
                         while (true)
                         {
