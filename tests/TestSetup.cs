@@ -4,6 +4,7 @@ using System.Linq;
 using System.Net;
 using System.Threading;
 using Core;
+using Pricing;
 using Xunit;
 
 // The parts keep static state (the database, the log, the profile), so tests run one at a time.
@@ -31,6 +32,53 @@ namespace Tests
                     Thread.Sleep(50);
                 }
                 m_loaded = true;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Prices started as the program starts them, and prices put in their table as a source
+    /// stores them.
+    /// </summary>
+    public static class TestPrices
+    {
+        /// <summary>
+        /// Prices.Initialize, then waits until its file has been read.
+        /// </summary>
+        public static void Start()
+        {
+            Func<int> loads = () => NotificationLog.Notifications.ToArray().Count(n => n.Message == "Prices DB Finished Loading");
+            int before = loads();
+            Prices.Initialize();
+            DateTime until = DateTime.Now.AddSeconds(20);
+            while (loads() <= before)
+            {
+                Assert.True(DateTime.Now < until, "the prices did not load");
+                Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>
+        /// A price in the table, as a source stores it (under the table's lock; the columns are
+        /// named as the pricing types).
+        /// </summary>
+        public static void Put(PricingSourceType source, int regionID, int typeID, PricingType type, decimal price, int daysOld = 0)
+        {
+            PricesDataSet.PricesTableDataTable table = Prices.PDataSet.PricesTable;
+            lock (table)
+            {
+                PricesDataSet.PricesTableRow row = table.FindByDataSourceIDRegionIDTypeID((int)source, regionID, typeID);
+                if (row == null)
+                {
+                    row = table.NewPricesTableRow();
+                    row.DataSourceID = (int)source;
+                    row.RegionID = regionID;
+                    row.TypeID = typeID;
+                    table.AddPricesTableRow(row);
+                }
+                row[Prices.GetPricingTypeString(type)] = price;
+                row.LastUpdated = DateTime.UtcNow.AddDays(-daysOld);
+                table.AcceptChanges();
             }
         }
     }
@@ -73,14 +121,21 @@ namespace Tests
 
         private static void WaitForIdleThreadPool()
         {
-            int max, available, io;
-            ThreadPool.GetMaxThreads(out max, out io);
             DateTime until = DateTime.Now.AddSeconds(60);
             do
-            {
                 Thread.Sleep(100);
-                ThreadPool.GetAvailableThreads(out available, out io);
-            } while (available < max && DateTime.Now < until);
+            while (!ThreadPoolIdle() && DateTime.Now < until);
+        }
+
+        /// <summary>
+        /// True when no pool thread is at work: no update and no answer of the stand-in is running.
+        /// </summary>
+        public static bool ThreadPoolIdle()
+        {
+            int max, available, io;
+            ThreadPool.GetMaxThreads(out max, out io);
+            ThreadPool.GetAvailableThreads(out available, out io);
+            return available == max;
         }
 
         /// <summary>

@@ -58,12 +58,10 @@ namespace Tests.Host
         /// </summary>
         static void Settle()
         {
-            int idle = 0, max, available, io;
-            ThreadPool.GetMaxThreads(out max, out io);
+            int idle = 0;
             Pump(() =>
             {
-                ThreadPool.GetAvailableThreads(out available, out io);
-                idle = available == max ? idle + 1 : 0;
+                idle = TestStub.ThreadPoolIdle() ? idle + 1 : 0;
                 return idle > 25;
             }, "the updates to end");
         }

@@ -42,17 +42,6 @@ namespace Tests.Plugins
             if (built != null) Prices.PDataSet.PricesTable.Rows.Remove(built);
         }
 
-        /// <summary>
-        /// Prices started as the program does before plug-ins and profiles.
-        /// </summary>
-        static void StartPrices()
-        {
-            Func<int> loads = () => NotificationLog.Notifications.ToArray().Count(n => n.Message == "Prices DB Finished Loading");
-            int before = loads();
-            Prices.Initialize();
-            Api.Until(() => loads() > before, "the prices to load");
-        }
-
         static InventionPlugin Start()
         {
             InventionPlugin p = new InventionPlugin { Host = Common.Plugins };
@@ -102,7 +91,7 @@ namespace Tests.Plugins
         {
             var settings = (ApplicationSettingsBase)typeof(Common).Assembly.GetType("EveMeep3.Properties.Settings").GetProperty("Default").GetValue(null);
             object lastProfile = settings["DefaultProfilePath"];
-            StartPrices();
+            TestPrices.Start();
             plugin = Start();
             // Only the industry jobs are due when the profile opens.
             Profile profile = Api.OpenSample();
@@ -147,23 +136,10 @@ namespace Tests.Plugins
         [Fact]
         public void DatacoresPriceAnAttemptAndABlueprintWhichIsHandedToTheCalculators()
         {
-            StartPrices();
+            TestPrices.Start();
             foreach (var p in new[] { new[] { 20172, 1000 }, new[] { 20424, 500 } })
                 foreach (PricingSourceType source in Enum.GetValues(typeof(PricingSourceType)))
-                {
-                    PricesDataSet.PricesTableRow row = Prices.PDataSet.PricesTable.FindByDataSourceIDRegionIDTypeID((int)source, Prices.DefaultRegionID, p[0]);
-                    if (row == null)
-                    {
-                        row = Prices.PDataSet.PricesTable.NewPricesTableRow();
-                        row.DataSourceID = (int)source;
-                        row.RegionID = Prices.DefaultRegionID;
-                        row.TypeID = p[0];
-                        Prices.PDataSet.PricesTable.AddPricesTableRow(row);
-                    }
-                    row.BuyMean = p[1];
-                    row.LastUpdated = DateTime.UtcNow;
-                }
-            Prices.PDataSet.PricesTable.AcceptChanges();
+                    TestPrices.Put(source, Prices.DefaultRegionID, p[0], PricingType.BuyMean, p[1]);
             plugin = Start();
             AddStats(1, 4, 1);
             AddStats(2, 2, 0);

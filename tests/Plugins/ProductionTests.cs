@@ -34,31 +34,15 @@ namespace Tests.Plugins
         {
             TestDatabase.EnsureLoaded();
             if (Prices.PDataSet == null || Prices.PDataSet.ItemTypeDefaults.Rows.Count == 0)
-            {
-                Func<int> loads = () => NotificationLog.Notifications.ToArray().Count(n => n.Message == "Prices DB Finished Loading");
-                int before = loads();
-                Prices.Initialize();
-                Assert.True(SpinWait.SpinUntil(() => loads() > before, 20000));
-            }
+                TestPrices.Start();
             // Buy (BuyMean) and sell (SellHigh) prices in every source, fresh, so nothing is fetched.
             foreach (var p in new[] { new[] { 34, 2 }, new[] { 35, 5 }, new[] { 36, 20 }, new[] { 37, 50 }, new[] { 38, 100 },
                 new[] { 39, 1000 }, new[] { 40, 2000 }, new[] { 11478, 1000 }, new[] { 587, 300000 }, new[] { 11371, 10000000 }, new[] { 2046, 20000 } })
                 foreach (PricingSourceType source in Enum.GetValues(typeof(PricingSourceType)))
                 {
-                    PricesDataSet.PricesTableRow row = Prices.PDataSet.PricesTable.FindByDataSourceIDRegionIDTypeID((int)source, Prices.DefaultRegionID, p[0]);
-                    if (row == null)
-                    {
-                        row = Prices.PDataSet.PricesTable.NewPricesTableRow();
-                        row.DataSourceID = (int)source;
-                        row.RegionID = Prices.DefaultRegionID;
-                        row.TypeID = p[0];
-                        Prices.PDataSet.PricesTable.AddPricesTableRow(row);
-                    }
-                    row.BuyMean = p[1];
-                    row.SellHigh = 3 * p[1];
-                    row.LastUpdated = DateTime.UtcNow;
+                    TestPrices.Put(source, Prices.DefaultRegionID, p[0], PricingType.BuyMean, p[1]);
+                    TestPrices.Put(source, Prices.DefaultRegionID, p[0], PricingType.SellHigh, 3 * p[1]);
                 }
-            Prices.PDataSet.PricesTable.AcceptChanges();
 
             plugin.Host = host;
             plugin.Initialize();

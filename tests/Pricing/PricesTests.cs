@@ -27,7 +27,7 @@ namespace Tests.Pricing
             TestStub.SetSetting(typeof(Prices), "EveMetricsUrl", TestStub.Url + "market/");
             TestStub.SetSetting(typeof(Prices), "EveCentralUrl", TestStub.Url + "market/api/");
             File.Delete(PricesFile);
-            Start();
+            TestPrices.Start();
             Prices.PriceChanged += OnPriceChanged;
         }
 
@@ -59,37 +59,6 @@ namespace Tests.Pricing
             }
         }
 
-        /// <summary>
-        /// Prices.Initialize, then waits until its file has been read.
-        /// </summary>
-        static void Start()
-        {
-            Func<int> loads = () => NotificationLog.Notifications.ToArray().Count(n => n.Message == "Prices DB Finished Loading");
-            int before = loads();
-            Prices.Initialize();
-            Wait(() => loads() > before);
-        }
-
-        /// <summary>
-        /// A price in the table, as a source stores it (the columns are named as the pricing types).
-        /// </summary>
-        static void PutPrice(PricingSourceType source, int regionID, int typeID, PricingType type, decimal price, int daysOld = 0)
-        {
-            PricesDataSet.PricesTableDataTable table = Prices.PDataSet.PricesTable;
-            PricesDataSet.PricesTableRow row = table.FindByDataSourceIDRegionIDTypeID((int)source, regionID, typeID);
-            if (row == null)
-            {
-                row = table.NewPricesTableRow();
-                row.DataSourceID = (int)source;
-                row.RegionID = regionID;
-                row.TypeID = typeID;
-                table.AddPricesTableRow(row);
-            }
-            row[Prices.GetPricingTypeString(type)] = price;
-            row.LastUpdated = DateTime.UtcNow.AddDays(-daysOld);
-            table.AcceptChanges();
-        }
-
         static void SetSources(params PricingSourceType[] enabled)
         {
             List<Prices.priceSourceStruct> list = Prices.GetPriceSources();
@@ -117,12 +86,12 @@ namespace Tests.Pricing
             Prices.SetPriceDefaultValues("BuyLow", "SellMean", "BuyMedian");
             Prices.SetPriceDefaultRegions(new List<int> { Domain, Forge });
             Prices.DefaultRegionID = Domain;
-            PutPrice(PricingSourceType.EveMetrics, Forge, 34, PricingType.BuyMean, 5m);
-            PutPrice(PricingSourceType.EveMetrics, Forge, 35, PricingType.BuyMean, 9m, daysOld: 51);
+            TestPrices.Put(PricingSourceType.EveMetrics, Forge, 34, PricingType.BuyMean, 5m);
+            TestPrices.Put(PricingSourceType.EveMetrics, Forge, 35, PricingType.BuyMean, 9m, daysOld: 51);
             Prices.Close();
             Prices.DefaultRegionID = Forge;
 
-            Start();
+            TestPrices.Start();
             Assert.Equal(new[] { "Eve-CSV (off)", "Eve-Metrics (off)", "Eve-Central" }, Sources());
             Assert.Equal(new[] { "DefaultBuy BuyLow", "DefaultSell SellMean", "DefaultBuild BuyMedian" },
                 Prices.PDataSet.ItemTypeDefaults.OrderBy(r => r.priority).Select(r => r.name + " " + (PricingType)r.pricingType));
@@ -159,13 +128,13 @@ namespace Tests.Pricing
         [Fact]
         public void PriceComesFromItemDefaultThenGlobalDefaultThenSourcesByPriority()
         {
-            PutPrice(PricingSourceType.EveCentral, Forge, 34, PricingType.BuyMean, 5m);
-            PutPrice(PricingSourceType.EveCentral, Forge, 34, PricingType.SellHigh, 3m);
-            PutPrice(PricingSourceType.EveCentral, Forge, 34, PricingType.BuyLast, 7m);
-            PutPrice(PricingSourceType.EveMetrics, Forge, 34, PricingType.SellMean, 2.5m);
-            PutPrice(PricingSourceType.EveCentral, Forge, 35, PricingType.BuyMean, 0m);
-            PutPrice(PricingSourceType.EveMetrics, Forge, 35, PricingType.BuyMean, 9m);
-            PutPrice(PricingSourceType.EveCentral, Domain, 34, PricingType.BuyLow, 4.2m);
+            TestPrices.Put(PricingSourceType.EveCentral, Forge, 34, PricingType.BuyMean, 5m);
+            TestPrices.Put(PricingSourceType.EveCentral, Forge, 34, PricingType.SellHigh, 3m);
+            TestPrices.Put(PricingSourceType.EveCentral, Forge, 34, PricingType.BuyLast, 7m);
+            TestPrices.Put(PricingSourceType.EveMetrics, Forge, 34, PricingType.SellMean, 2.5m);
+            TestPrices.Put(PricingSourceType.EveCentral, Forge, 35, PricingType.BuyMean, 0m);
+            TestPrices.Put(PricingSourceType.EveMetrics, Forge, 35, PricingType.BuyMean, 9m);
+            TestPrices.Put(PricingSourceType.EveCentral, Domain, 34, PricingType.BuyLow, 4.2m);
 
             Assert.Equal(5m, Prices.GetItemPrice(34, PricingDefault.ItemBuy));
             Assert.Equal(3m, Prices.GetItemPrice(34, PricingDefault.ItemSell));
@@ -235,9 +204,9 @@ namespace Tests.Pricing
         [Fact]
         public void SourceSettingsDecidePriceOrderAndDefaults()
         {
-            PutPrice(PricingSourceType.EveCentral, Forge, 34, PricingType.BuyMean, 5m);
-            PutPrice(PricingSourceType.EveMetrics, Forge, 34, PricingType.BuyMean, 6m);
-            PutPrice(PricingSourceType.EveMetrics, Forge, 34, PricingType.BuyLow, 4m);
+            TestPrices.Put(PricingSourceType.EveCentral, Forge, 34, PricingType.BuyMean, 5m);
+            TestPrices.Put(PricingSourceType.EveMetrics, Forge, 34, PricingType.BuyMean, 6m);
+            TestPrices.Put(PricingSourceType.EveMetrics, Forge, 34, PricingType.BuyLow, 4m);
             Assert.Equal(5m, Prices.GetItemPrice(34, PricingDefault.ItemBuy));
 
             List<Prices.priceSourceStruct> list = Prices.GetPriceSources();
@@ -273,7 +242,7 @@ namespace Tests.Pricing
                 csv.enabled = true;
                 csv.AcceptChanges();
                 Prices.Close();
-                Start();
+                TestPrices.Start();
 
                 Assert.Equal(0m, Prices.GetItemPrice(34, Forge, PricingType.BuyMean));
                 WaitForChange(34, Forge);
@@ -289,7 +258,7 @@ namespace Tests.Pricing
                 Directory.Delete(folder, true);
             }
             Prices.Close();
-            Start();
+            TestPrices.Start();
             Assert.Equal("Eve-CSV (off)", Sources().Single(s => s.StartsWith("Eve-CSV")));
             Assert.False(Prices.PDataSet.PriceDataSource.FindBydataSourceID((short)PricingSourceType.CSV).enabled);
         }
