@@ -12,6 +12,18 @@ using Xunit;
 
 namespace Tests
 {
+    public static class TestLog
+    {
+        /// <summary>
+        /// What the log has kept, read under the lock it is written under.
+        /// </summary>
+        public static NotificationLog.NotificationEventArgs[] Logged()
+        {
+            lock (NotificationLog.Notifications)
+                return NotificationLog.Notifications.ToArray();
+        }
+    }
+
     /// <summary>
     /// Loads the game database once, as the program's start does, and waits for it.
     /// </summary>
@@ -26,7 +38,7 @@ namespace Tests
                 if (m_loaded) return;
                 CoreClass.Initialize();
                 DateTime until = DateTime.Now.AddSeconds(30);
-                while (!NotificationLog.Notifications.ToArray().Any(n => n.Message.Contains("Database Finished Loading")))
+                while (!TestLog.Logged().Any(n => n.Message.Contains("Database Finished Loading")))
                 {
                     Assert.True(DateTime.Now < until, "the database did not finish loading");
                     Thread.Sleep(50);
@@ -47,7 +59,7 @@ namespace Tests
         /// </summary>
         public static void Start()
         {
-            Func<int> loads = () => NotificationLog.Notifications.ToArray().Count(n => n.Message == "Prices DB Finished Loading");
+            Func<int> loads = () => TestLog.Logged().Count(n => n.Message == "Prices DB Finished Loading");
             int before = loads();
             Prices.Initialize();
             DateTime until = DateTime.Now.AddSeconds(20);

@@ -28,7 +28,7 @@ namespace Tests.Core
             }
             Assert.Equal("Test", received.SenderName);
             Assert.Equal(NotificationLog.NotificationLevel.Warning, received.Level);
-            Assert.Contains(NotificationLog.Notifications.ToArray(), n => n.Message == "hello log");
+            Assert.Contains(TestLog.Logged(), n => n.Message == "hello log");
         }
 
         [Fact]

@@ -18,7 +18,7 @@ namespace Tests.Core
         [Fact]
         public void InitializeLoadsEveryTableAndDescribesTheFile()
         {
-            Assert.Contains(NotificationLog.Notifications.ToArray(), n => n.Message.StartsWith("Sample Database Finished Loading"));
+            Assert.Contains(TestLog.Logged(), n => n.Message.StartsWith("Sample Database Finished Loading"));
             foreach (System.Data.DataTable table in CoreClass.EveDataset.Tables)
                 Assert.True(table.Rows.Count > 0, table.TableName + " is empty");
             Assert.Equal(new Version(1, 0, 0), CoreClass.DBVersion);

@@ -13,12 +13,12 @@ namespace Tests.Host
         [Fact]
         public void ProgramStartsLoadsTheDatabaseAndClosesCleanly()
         {
-            int loadsBefore = NotificationLog.Notifications.ToArray().Count(n => n.Message.Contains("Database Finished Loading"));
+            int loadsBefore = TestLog.Logged().Count(n => n.Message.Contains("Database Finished Loading"));
             TestStub.SetSetting(typeof(MainForm), "DefaultProfilePath", "");
             var form = new MainForm();
             form.Show();
             DateTime until = DateTime.Now.AddSeconds(30);
-            while (NotificationLog.Notifications.ToArray().Count(n => n.Message.Contains("Database Finished Loading")) == loadsBefore)
+            while (TestLog.Logged().Count(n => n.Message.Contains("Database Finished Loading")) == loadsBefore)
             {
                 Assert.True(DateTime.Now < until, "the database did not finish loading");
                 Application.DoEvents();
