@@ -23,6 +23,7 @@ namespace Invention
         public UserControl1()
         {
             InitializeComponent();
+            Prices.PriceChanged += Prices_PriceChanged;
         }
 
         public InventionPlugin Plugin { get; set; }
@@ -87,6 +88,14 @@ namespace Invention
             if (Parent == null) return;
             LoadCombobox();
             ShowStatistics();
+        }
+
+        // A price that comes in after the page was drawn (a stale one is reloaded) redraws the
+        // statistics, on the page's own thread.
+        private void Prices_PriceChanged(object sender, Prices.PriceChangedEventArgs e)
+        {
+            if (Parent != null && IsHandleCreated)
+                BeginInvoke((Action)ShowStatistics);
         }
 
         private void comboBox1_SelectionChangeCommitted(object sender, EventArgs e)

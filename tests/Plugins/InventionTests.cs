@@ -134,6 +134,26 @@ namespace Tests.Plugins
         }
 
         [Fact]
+        public void StaleDatacorePricesAreReloadedFromTheMarketAndThePageRedrawsWithThem()
+        {
+            TestStub.SetSetting(typeof(Prices), "EveMetricsUrl", TestStub.Url + "market/");
+            TestStub.SetSetting(typeof(Prices), "EveCentralUrl", TestStub.Url + "market/api/");
+            // No saved prices, and the market sources' datacore prices over five minutes old.
+            File.Delete(Path.Combine(CoreClass.Pathing.getResourcePath(), "Prices.xml"));
+            TestPrices.Start();
+            foreach (int datacore in new[] { 20172, 20424 })
+                foreach (PricingSourceType source in new[] { PricingSourceType.EveCentral, PricingSourceType.EveMetrics })
+                    TestPrices.Put(source, Prices.DefaultRegionID, datacore, PricingType.BuyMean, 1, daysOld: 1);
+            plugin = Start();
+            AddStats(1, 4, 1);
+            Func<string> line = () => ShowPage(7).Single(l => l.StartsWith("1|"));
+            Assert.Equal("1|Rifter Blueprint|4|1|" + 0.25.ToString("P1") + "|" + 0m.ToString("N2") + "|" + 0m.ToString("N2"), line());
+            // 8 of each datacore at the mean of the stand-in's sell orders: 8 × 61,500 + 8 × 41,500.
+            string after = "1|Rifter Blueprint|4|1|" + 0.25.ToString("P1") + "|" + 824000m.ToString("N2") + "|" + 3296000m.ToString("N2");
+            Api.Until(() => { Application.DoEvents(); return line() == after; }, "the page to show the reloaded prices");
+        }
+
+        [Fact]
         public void DatacoresPriceAnAttemptAndABlueprintWhichIsHandedToTheCalculators()
         {
             TestPrices.Start();
