@@ -29,9 +29,16 @@ namespace Efficiency_Calculator
             Calculate(typeID, 0, 0);
         }
 
+        /// <summary>
+        /// A blueprint the profile owns starts at its own ME and PE; any other item goes by its type.
+        /// </summary>
         public void Produce(EntityDataset.AssetsRow arow)
         {
-            Calculate((short)arow.typeID, 0, 0);
+            EntityDataset.BlueprintsRow bprow = EveAPI.Blueprints.FindBP(m_Plugin.Host.Profile, arow.itemID);
+            if (bprow != null)
+                Produce(bprow);
+            else
+                Produce((short)arow.typeID);
         }
 
         /// <summary>

@@ -40,7 +40,7 @@ namespace Production_Calculator
         }
 
         /// <summary>
-        /// Sums every blueprint's materials per run, with its waste, times its runs.
+        /// Sums every blueprint's materials per run, with its waste (halves rounded up), times its runs.
         /// </summary>
         public void RecalculateMaterials()
         {
@@ -53,7 +53,7 @@ namespace Production_Calculator
                 {
                     long sum;
                     amounts.TryGetValue(mat.Key, out sum);
-                    amounts[mat.Key] = sum + bp.Runs * (mat.Value + (long)Math.Round(mat.Value * waste));
+                    amounts[mat.Key] = sum + bp.Runs * (mat.Value + (long)Math.Round(mat.Value * waste, MidpointRounding.AwayFromZero));
                 }
             }
 

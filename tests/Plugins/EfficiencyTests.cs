@@ -13,7 +13,7 @@ namespace Tests.Plugins
         private class Host : IPluginHost
         {
             public UserControl Page;
-            public global::EveAPI.Profile Profile { get { return null; } }
+            public global::EveAPI.Profile Profile { get; set; }
             public void SwitchPage(Type p) { }
             public void SwitchPage(UserControl uc) { Page = uc; }
         }
@@ -77,10 +77,25 @@ namespace Tests.Plugins
             Assert.Equal(new[] { "1 01:30:00 00:00:00", "2 01:26:40 01:10:00" }, Rows(plugin, "peGrid").Take(2));
 
             var asset = new EntityDataset().Assets.NewAssetsRow();
+            asset.itemID = 1;
             asset.typeID = 587;
             plugin.Produce(asset);
             Assert.Equal("Rifter Blueprint: ME 0, PE 0", Find<Label>(plugin, "blueprintLabel").Text);
             Assert.StartsWith("0 10 24200 ", Rows(plugin, "meGrid")[0]);
+
+            // An asset that is a blueprint of the profile starts at its own levels.
+            var profile = Tests.EveAPI.Api.OpenSample();
+            var owned = profile.GetEntity(Tests.EveAPI.Api.Alia).API.Blueprints;
+            owned.AddBlueprintsRow(owned.NewBlueprintsRow());
+            owned[0].itemID = 700000030;
+            owned[0].typeID = 691;
+            owned[0].ME = 5;
+            owned[0].PE = 2;
+            ((Host)plugin.Host).Profile = profile;
+            asset.itemID = 700000030;
+            asset.typeID = 691;
+            plugin.Produce(asset);
+            Assert.Equal("Rifter Blueprint: ME 5, PE 2", Find<Label>(plugin, "blueprintLabel").Text);
         }
 
         [Fact]

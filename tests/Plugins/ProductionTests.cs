@@ -109,6 +109,9 @@ namespace Tests.Plugins
             plugin.Produce(2046);
             Assert.Equal(new[] { "Damage Control I Blueprint 1 0 0" }, Rows("blueprintListView"));
             Assert.Same(page, host.Shown);
+            // 5 % waste at ME 1 on 50 Mexallon and 10 Isogen: halves round up, as in Efficiency.
+            Find<NumericUpDown>("meUpDown").Value = 1;
+            Assert.Equal(new[] { "Isogen 11", "Mexallon 53" }, Rows("materialsListView").Where(r => r.StartsWith("Isogen") || r.StartsWith("Mexallon")).Select(r => string.Join(" ", r.Split(' ').Take(2))));
 
             EntityDataset.BlueprintsRow bp = ds.Blueprints.NewBlueprintsRow();
             bp.typeID = 691; bp.ME = 5; bp.PE = 2; bp.runs = -1;
