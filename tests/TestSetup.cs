@@ -49,8 +49,8 @@ namespace Tests
     }
 
     /// <summary>
-    /// Prices started as the program starts them, and prices put in their table as a source
-    /// stores them.
+    /// Prices started as the program starts them, with the stand-in serving their sources, and
+    /// prices put in their table as a source stores them.
     /// </summary>
     public static class TestPrices
     {
@@ -61,6 +61,7 @@ namespace Tests
         {
             Func<int> loads = () => TestLog.Logged().Count(n => n.Message == "Prices DB Finished Loading");
             int before = loads();
+            TestStub.Start();
             Prices.Initialize();
             DateTime until = DateTime.Now.AddSeconds(20);
             while (loads() <= before)
@@ -96,7 +97,8 @@ namespace Tests
     }
 
     /// <summary>
-    /// The stand-in server, started once inside the test run, and the settings that point at it.
+    /// The stand-in server, started once inside the test run, before any test that can fetch;
+    /// it points every address setting at itself.
     /// </summary>
     public static class TestStub
     {
@@ -109,29 +111,43 @@ namespace Tests
         {
             get
             {
-                lock (typeof(TestStub))
-                {
-                    if (m_url == null)
-                    {
-                        // The stand-in answers on the thread pool that the updates wait on.
-                        ThreadPool.SetMinThreads(32, 32);
-                        int port = 18765;
-                        while (true)
-                        {
-                            try { StubServer.Server.Start(port); break; }
-                            catch (Exception) { port++; }
-                        }
-                        m_url = "http://127.0.0.1:" + port + "/";
-                        // Mono waits at exit for requests still under way, which the stand-in
-                        // must then still answer.
-                        AppDomain.CurrentDomain.ProcessExit += (s, e) => WaitForIdleThreadPool();
-                    }
-                    return m_url;
-                }
+                Start();
+                return m_url;
             }
         }
 
-        private static void WaitForIdleThreadPool()
+        /// <summary>
+        /// Starts the stand-in, the first time only, and points the address settings of the API,
+        /// the price sources and the item pictures at it.
+        /// </summary>
+        public static void Start()
+        {
+            lock (typeof(TestStub))
+            {
+                if (m_url != null) return;
+                // The stand-in answers on the thread pool that the updates wait on.
+                ThreadPool.SetMinThreads(32, 32);
+                int port = 18765;
+                while (true)
+                {
+                    try { StubServer.Server.Start(port); break; }
+                    catch (Exception) { port++; }
+                }
+                m_url = "http://127.0.0.1:" + port + "/";
+                SetSetting(typeof(global::EveAPI.APICalls), "APIBaseURL", m_url + "api/");
+                SetSetting(typeof(Prices), "EveMetricsUrl", m_url + "market/");
+                SetSetting(typeof(Prices), "EveCentralUrl", m_url + "market/api/");
+                SetSetting(typeof(global::EveMeep3.MainForm), "ItemPictureUrl", m_url + "images/");
+                // Mono waits at exit for requests still under way, which the stand-in must then
+                // still answer.
+                AppDomain.CurrentDomain.ProcessExit += (s, e) => WaitForIdleThreadPool();
+            }
+        }
+
+        /// <summary>
+        /// Waits, at most a minute, until no update, price load or answer of the stand-in runs.
+        /// </summary>
+        public static void WaitForIdleThreadPool()
         {
             DateTime until = DateTime.Now.AddSeconds(60);
             do

@@ -6,16 +6,13 @@ using System.Xml.Serialization;
 namespace EveAPI
 {
     /// <summary>
-    /// Corporation sheet read from a service reply; the division rowsets are filled by
+    /// Corporation sheet read from a service reply; the wallet division rowset is filled by
     /// Deserialize, not by the serializer.
     /// </summary>
     [XmlRoot(ElementName = "result")]
     public class CorporationSheet
     {
-        [XmlElement("corporationID")] public int CorporationID { get; set; }
-        [XmlElement("corporationName")] public string CorporationName { get; set; }
         [XmlElement("ticker")] public string Ticker { get; set; }
-        [XmlElement("ceoID")] public int CeoID { get; set; }
         [XmlElement("ceoName")] public string CeoName { get; set; }
         [XmlElement("stationID")] public int StationID { get; set; }
         [XmlElement("stationName")] public string StationName { get; set; }
@@ -26,9 +23,8 @@ namespace EveAPI
         [XmlElement("shares")] public long Shares { get; set; }
 
         /// <summary>
-        /// Division names by account key.
+        /// Wallet division names by account key.
         /// </summary>
-        [XmlIgnore] public Dictionary<int, string> Divisions { get; private set; }
         [XmlIgnore] public Dictionary<int, string> WalletDivisions { get; private set; }
 
         /// <summary>
@@ -39,7 +35,6 @@ namespace EveAPI
             try
             {
                 CorporationSheet sheet = (CorporationSheet)new XmlSerializer(typeof(CorporationSheet)).Deserialize(new XmlNodeReader(resultNode));
-                sheet.Divisions = ReadDivisions(resultNode, "divisions");
                 sheet.WalletDivisions = ReadDivisions(resultNode, "walletDivisions");
                 return sheet;
             }

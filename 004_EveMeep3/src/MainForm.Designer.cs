@@ -35,7 +35,6 @@ namespace EveMeep3
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.viewToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.mainPageToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.assetsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.timelineToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.pluginsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.pluginToolStrip = new System.Windows.Forms.ToolStrip();
@@ -86,7 +85,6 @@ namespace EveMeep3
             // 
             this.viewToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mainPageToolStripMenuItem,
-            this.assetsToolStripMenuItem,
             this.timelineToolStripMenuItem});
             this.viewToolStripMenuItem.Name = "viewToolStripMenuItem";
             this.viewToolStripMenuItem.Text = "&View";
@@ -96,12 +94,6 @@ namespace EveMeep3
             this.mainPageToolStripMenuItem.Name = "mainPageToolStripMenuItem";
             this.mainPageToolStripMenuItem.Text = "&Main Page";
             this.mainPageToolStripMenuItem.Click += new System.EventHandler(this.mainPageToolStripMenuItem_Click);
-            // 
-            // assetsToolStripMenuItem
-            // 
-            this.assetsToolStripMenuItem.Name = "assetsToolStripMenuItem";
-            this.assetsToolStripMenuItem.Text = "&Assets";
-            this.assetsToolStripMenuItem.Click += new System.EventHandler(this.assetsToolStripMenuItem_Click);
             // 
             // timelineToolStripMenuItem
             // 
@@ -163,7 +155,6 @@ namespace EveMeep3
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem viewToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem mainPageToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem assetsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem timelineToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem pluginsToolStripMenuItem;
         private System.Windows.Forms.ToolStrip pluginToolStrip;

@@ -108,11 +108,6 @@ namespace EveMeep3
             SwitchPage(new MainPage(Common.Profile));
         }
 
-        private void assetsToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            SwitchPage(typeof(AssetsPage));
-        }
-
         /// <summary>
         /// One timeline for the program's life: it follows profile switches by itself.
         /// </summary>

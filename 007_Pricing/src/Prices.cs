@@ -974,7 +974,7 @@ namespace Pricing
                 { 
                     PricesDataSet.ItemTypeDefaultsRow defRow = PDataSet.ItemTypeDefaults.FindBytypeIDname(typeID, s); 
                     if (defRow != null) 
-                        return GetItemPrice(typeID, defRow.regionID == 0 ? DefaultRegionID : defRow.regionID, (PricingType)defRow.pricingType); 
+                        return GetItemPrice(typeID, defRow.regionID, (PricingType)defRow.pricingType); 
                     else 
                     { 
                         return 0; 

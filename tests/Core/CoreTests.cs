@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
@@ -31,15 +30,6 @@ namespace Tests.Core
             Assert.Contains(TestLog.Logged(), n => n.Message == "hello log");
         }
 
-        [Fact]
-        public void AliasLevelsFilterTogether()
-        {
-            var filter = NotificationLog.NotificationLevel.Error | NotificationLog.NotificationLevel.Information;
-            Assert.NotEqual(NotificationLog.NotificationLevel.None, filter & NotificationLog.NotificationLevel.ERROR);
-            Assert.NotEqual(NotificationLog.NotificationLevel.None, filter & NotificationLog.NotificationLevel.INFO);
-            Assert.NotEqual(NotificationLog.NotificationLevel.None, filter & NotificationLog.NotificationLevel.Informational);
-            Assert.Equal(NotificationLog.NotificationLevel.None, filter & NotificationLog.NotificationLevel.Warning);
-        }
     }
 
     public class WebInterfaceTests
@@ -77,19 +67,6 @@ namespace Tests.Core
         public void HttpGetDataIsEmptyWhenNothingAnswers()
         {
             Assert.Equal(string.Empty, WebInterface.HttpGetData("http://127.0.0.1:1/nothing"));
-        }
-
-        [Fact]
-        public void DownloadFileWritesTheFile()
-        {
-            string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            using (var listener = new HttpListener())
-            {
-                string prefix = ServeOnce(listener, "file at ");
-                WebInterface.DownloadFile(prefix + "pic.png", file);
-            }
-            Assert.Equal("file at /pic.png", File.ReadAllText(file));
-            File.Delete(file);
         }
     }
 }

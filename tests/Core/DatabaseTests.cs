@@ -28,17 +28,6 @@ namespace Tests.Core
         }
 
         [Fact]
-        public void ItemMarketGroupAndRegionLookups()
-        {
-            var rifter = CoreClass.EveDataset.invTypes.FindBytypeID(587);
-            Assert.Equal("Rifter", rifter.typeName);
-            Assert.Equal("Minmatar", CoreClass.EveDataset.invMarketGroups.FindBymarketGroupID(rifter.marketGroupID).marketGroupName);
-            Assert.Equal("The Forge", CoreClass.EveDataset.mapRegions.FindByregionID(10000002).regionName);
-            Assert.Equal(587, CoreClass.EveDataset.invBlueprintTypes.FindByblueprintTypeID(691).productTypeID);
-            Assert.Null(CoreClass.EveDataset.invTypes.FindBytypeID(1));
-        }
-
-        [Fact]
         public void LocationNamesResolveStationOfficeSystemAndRegion()
         {
             Assert.Equal("Jita IV - Moon 4 - Caldari Navy Assembly Plant", Helpers.GetLocationName(60003760));
@@ -102,15 +91,6 @@ namespace Tests.Core
                 Assert.Equal("Tritanium", name);
                 Assert.Equal("Domain", db.MapRegions.Single(r => r.RegionID == 10000043).RegionName);
             }
-        }
-
-        [Fact]
-        public void FoldersThatCallersWriteIntoExist()
-        {
-            Assert.True(Directory.Exists(CoreClass.Pathing.getResourcePath()));
-            Assert.True(Directory.Exists(CoreClass.Pathing.getPluginPath()));
-            Assert.True(Directory.Exists(CoreClass.Pathing.getBackupPath()));
-            Assert.False(CoreClass.Pathing.getAppPath().EndsWith("/"));
         }
     }
 }

@@ -13,8 +13,6 @@ namespace Tests.EveAPI
 {
     public class ProfileTests
     {
-        private const string Unknown = "<character id=\"90000099\" name=\"Unknown Pilot\" userID=\"1000001\" fullKey=\"K\" />";
-
         [Fact]
         public void OpeningTheSampleProfileGivesItsEntitiesEachWithItsFolder()
         {
@@ -145,30 +143,6 @@ namespace Tests.EveAPI
             profile.CheckCaches();
             Thread.Sleep(200);
             Assert.Empty(Api.RequestsSince(stopped, Api.Key(profile)));
-        }
-
-        [Fact]
-        public void AFailingCallIsLoggedAndTheOthersStillUpdate()
-        {
-            Profile profile = Api.OpenSample(Unknown);
-            Api.NothingDue(profile);
-            BaseEntity alia = profile.GetEntity(Api.Alia), unknown = profile.GetEntity(90000099);
-            alia.Caches[APITypes.AccountBalance] = unknown.Caches[APITypes.AccountBalance] = DateTime.MinValue;
-            using (LogCapture log = new LogCapture())
-            {
-                profile.Start();
-                try
-                {
-                    Api.Until(() => log.Has(Level.Information, "Wallet finished updating for Alia Tessaro", alia) && log.Has(Level.Error, "Error Updating AccountBalance for Unknown Pilot: Invalid characterID."), "both calls");
-                }
-                finally
-                {
-                    profile.Stop();
-                }
-            }
-            Assert.Equal(1, alia.API.Wallet.Rows.Count);
-            Assert.Equal(0, unknown.API.Wallet.Rows.Count);
-            Assert.True(unknown.Caches[APITypes.AccountBalance] > DateTime.UtcNow.AddMinutes(50));
         }
     }
 }

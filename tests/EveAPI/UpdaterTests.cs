@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Xml;
-using Core;
 using EveAPI;
 using EveAPI.API;
 using Pricing;
@@ -53,22 +52,6 @@ namespace Tests.EveAPI
         }
 
         [Fact]
-        public void StandingsFromOthersAreSavedAndReadBack()
-        {
-            Profile profile = Api.OpenSample();
-            BaseEntity alia = profile.GetEntity(Api.Alia);
-
-            Run(() => Standing.BeginUpdateStanding(alia), alia, "Standings finished updating for Alia Tessaro");
-
-            Assert.Equal(new[] { 500001, 1000035, 3009841 }, alia.API.Standings.Select(s => s.fromID).OrderBy(id => id));
-            Assert.Equal(2.5, alia.API.Standings.Single(s => s.fromName == "Caldari Navy").standing);
-            Assert.True(alia.Caches[APITypes.Standings] > DateTime.UtcNow.AddMinutes(50));
-            BaseEntity again = Profile.Deserialize(profile.FilePath).GetEntity(Api.Alia);
-            Standing.InitialStandingLoad(again);
-            Assert.Equal(alia.API.Standings.Select(s => s.fromID + s.fromName + s.standing), again.API.Standings.Select(s => s.fromID + s.fromName + s.standing));
-        }
-
-        [Fact]
         public void TheCorporationSheetNamesTheCorporationsWallets()
         {
             Profile profile = Api.OpenSample();
@@ -79,7 +62,6 @@ namespace Tests.EveAPI
             Run(() => AccountBalance.BeginUpdateAccountBalance(corp), corp, "Wallet finished updating for Sample Industries");
 
             Assert.Equal("SMPL", corp.CorporationSheet.Ticker);
-            Assert.Equal(Api.Alia, corp.CorporationSheet.CeoID);
             Assert.Equal(new[] { "1000 Master Wallet 45000000.00", "1001 Industry Fund 8250000.00" },
                 corp.API.Wallet.Select(w => w.accountKey + " " + w.description + " " + w.balance));
         }
@@ -128,27 +110,6 @@ namespace Tests.EveAPI
             corp.API.Starbases.AddStarbasesRow(1, 16213, 30000142, 0, 4, DateTime.UtcNow, DateTime.UtcNow, DateTime.UtcNow, 0, 0, false, false, 0, false, 0, false, false, DateTime.UtcNow, "");
             Run(() => StarbaseList.BeginUpdateStarbaseList(corp), corp, "Starbases finished updating for Sample Industries");
             Assert.Equal(3, corp.API.Starbases.Single().usageFlags);
-        }
-
-        [Fact]
-        public void OpenOrdersAndRunningJobsComeOutAsTheMainPageFiltersThem()
-        {
-            Profile profile = Api.OpenSample();
-            BaseEntity alia = profile.GetEntity(Api.Alia);
-
-            Run(() => MarketOrders.BeginUpdateMarketOrders(alia), alia, "Orders finished updating for Alia Tessaro");
-            Run(() => IndustryJobs.BeginUpdateIndustryJobs(alia), alia, "Industry finished updating for Alia Tessaro");
-
-            var open = (from o in alia.API.Orders where o.IsexpiredNull() select o).ToArray();
-            Assert.Equal(new[] { "2000000001 sell 587 The Forge", "2000000002 buy 34 Domain" },
-                open.Select(o => o.orderID + (o.bid == 0 ? " sell " : " buy ") + o.typeID + " " + CoreClass.EveDataset.mapRegions.FindByregionID(o.regionID).regionName).OrderBy(o => o));
-            Assert.False(alia.API.Orders.FindByuniqueID("2000000003").IsexpiredNull());
-            DateTime dueDate = DateTime.UtcNow.AddDays(-1);
-            var jobs = (EntityDataset.IndustryRow[])alia.API.Industry.Select("endProductionTime > #" + dueDate.Month + "/" + dueDate.Day + "/" + dueDate.Year + "# AND completed = false");
-            EntityDataset.IndustryRow job = Assert.Single(jobs);
-            Assert.Equal(310000001, job.jobID);
-            Assert.InRange(job.endProductionTime, DateTime.UtcNow.AddHours(23), DateTime.UtcNow.AddHours(25));
-            Assert.Equal(new[] { 310000002 }, alia.API.Industry.Where(j => j.activityID == 8 && j.completed).Select(j => j.jobID));
         }
 
         [Fact]

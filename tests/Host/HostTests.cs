@@ -73,7 +73,7 @@ namespace Tests.Host
 
         /// <summary>
         /// File > Open on a copy of the sample profile, then a new start of the program, which
-        /// reopens it, with its entities updated from the stand-in.
+        /// reopens it, with its entities updated from the stand-in and the database loaded.
         /// </summary>
         static MainForm StartOnSample()
         {
@@ -83,8 +83,12 @@ namespace Tests.Host
             Profile opened = Common.Profile;
             Pump(() => opened.EntityList.All(e => e.API.Wallet.Rows.Count > 0 && File.Exists(Path.Combine(e.FolderPath, "Wallet.xml")))
                 && opened.EntityList.Any(e => e.API.Orders.Rows.Count > 0) && opened.EntityList.Any(e => e.API.Industry.Rows.Count > 0), "the profile's first update");
+            Func<int> loads = () => TestLog.Logged().Count(n => n.Message.Contains("Database Finished Loading"));
+            int before = loads();
             var form = new MainForm();
             form.Show();
+            // The start loads the database again, under its lock: nothing goes on until it is done.
+            Pump(() => loads() > before, "the database to load");
             Assert.NotSame(opened, Common.Profile);
             Assert.Equal(path, Common.Profile.FilePath);
             Settle();

@@ -34,6 +34,8 @@ namespace Tests.Plugins
 
         public void Dispose()
         {
+            // The prices that the page sent for come in before the next test.
+            TestStub.WaitForIdleThreadPool();
             window.Dispose();
             if (plugin != null) plugin.Dispose();
             File.Delete(InventionsFile);
@@ -136,8 +138,6 @@ namespace Tests.Plugins
         [Fact]
         public void StaleDatacorePricesAreReloadedFromTheMarketAndThePageRedrawsWithThem()
         {
-            TestStub.SetSetting(typeof(Prices), "EveMetricsUrl", TestStub.Url + "market/");
-            TestStub.SetSetting(typeof(Prices), "EveCentralUrl", TestStub.Url + "market/api/");
             // No saved prices, and the market sources' datacore prices over five minutes old.
             File.Delete(Path.Combine(CoreClass.Pathing.getResourcePath(), "Prices.xml"));
             TestPrices.Start();
@@ -146,11 +146,11 @@ namespace Tests.Plugins
                     TestPrices.Put(source, Prices.DefaultRegionID, datacore, PricingType.BuyMean, 1, daysOld: 1);
             plugin = Start();
             AddStats(1, 4, 1);
+            // The page is first drawn with no datacore price, which sends for them; then, 8 of each
+            // at the mean of the stand-in's sell orders: 8 × 61,500 + 8 × 41,500.
             Func<string> line = () => ShowPage(7).Single(l => l.StartsWith("1|"));
-            Assert.Equal("1|Rifter Blueprint|4|1|" + 0.25.ToString("P1") + "|" + 0m.ToString("N2") + "|" + 0m.ToString("N2"), line());
-            // 8 of each datacore at the mean of the stand-in's sell orders: 8 × 61,500 + 8 × 41,500.
-            string after = "1|Rifter Blueprint|4|1|" + 0.25.ToString("P1") + "|" + 824000m.ToString("N2") + "|" + 3296000m.ToString("N2");
-            Api.Until(() => { Application.DoEvents(); return line() == after; }, "the page to show the reloaded prices");
+            string priced = "1|Rifter Blueprint|4|1|" + 0.25.ToString("P1") + "|" + 824000m.ToString("N2") + "|" + 3296000m.ToString("N2");
+            Api.Until(() => { Application.DoEvents(); return line() == priced; }, "the page to show the reloaded prices");
         }
 
         [Fact]

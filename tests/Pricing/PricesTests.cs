@@ -24,8 +24,6 @@ namespace Tests.Pricing
         public PricesTests()
         {
             TestDatabase.EnsureLoaded();
-            TestStub.SetSetting(typeof(Prices), "EveMetricsUrl", TestStub.Url + "market/");
-            TestStub.SetSetting(typeof(Prices), "EveCentralUrl", TestStub.Url + "market/api/");
             File.Delete(PricesFile);
             TestPrices.Start();
             Prices.PriceChanged += OnPriceChanged;
@@ -147,10 +145,10 @@ namespace Tests.Pricing
             Assert.Equal(2.5m, Prices.GetItemPrice(34, "SellMean"));
             Assert.Equal(7m, Prices.GetItemPrice(34, "BuyLast"));
 
-            // Defaults of the item itself replace the global ones; region 0 stands for the default region.
+            // Defaults of the item itself replace the global ones.
             var defaults = Prices.PDataSet.ItemTypeDefaults;
             defaults.AddItemTypeDefaultsRow(NewDefault(34, "DefaultBuy", Domain, 0, PricingType.BuyLow));
-            defaults.AddItemTypeDefaultsRow(NewDefault(34, "Resale", 0, 1, PricingType.SellHigh));
+            defaults.AddItemTypeDefaultsRow(NewDefault(34, "Resale", Forge, 1, PricingType.SellHigh));
             Assert.Equal(new[] { " DefaultBuy", " Resale", "BuyLow" }, Prices.GetPriceSelections(34).Take(3));
             Assert.Equal(4.2m, Prices.GetItemPrice(34, PricingDefault.ItemBuy));
             Assert.Equal(4.2m, Prices.GetItemPrice(34, " DefaultBuy"));

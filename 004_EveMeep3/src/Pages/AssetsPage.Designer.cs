@@ -35,7 +35,6 @@ namespace EveMeep3.Pages
             this.ownerColumn = new System.Windows.Forms.ColumnHeader();
             this.locationColumn = new System.Windows.Forms.ColumnHeader();
             this.assetContextMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.showInfoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.assetContextMenu.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -77,16 +76,8 @@ namespace EveMeep3.Pages
             // 
             // assetContextMenu
             // 
-            this.assetContextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.showInfoToolStripMenuItem});
             this.assetContextMenu.Name = "assetContextMenu";
             this.assetContextMenu.Opening += new System.ComponentModel.CancelEventHandler(this.assetContextMenu_Opening);
-            // 
-            // showInfoToolStripMenuItem
-            // 
-            this.showInfoToolStripMenuItem.Name = "showInfoToolStripMenuItem";
-            this.showInfoToolStripMenuItem.Text = "Show Info";
-            this.showInfoToolStripMenuItem.Click += new System.EventHandler(this.showInfoToolStripMenuItem_Click);
             // 
             // AssetsPage
             // 
@@ -108,6 +99,5 @@ namespace EveMeep3.Pages
         private System.Windows.Forms.ColumnHeader ownerColumn;
         private System.Windows.Forms.ColumnHeader locationColumn;
         private System.Windows.Forms.ContextMenuStrip assetContextMenu;
-        private System.Windows.Forms.ToolStripMenuItem showInfoToolStripMenuItem;
     }
 }

@@ -9,15 +9,14 @@ using PluginInterface;
 namespace EveMeep3.Pages
 {
     /// <summary>
-    /// The profile's assets, all of them or those of one type, and where they are. A selected
-    /// asset can be handed to the loaded production and refining plug-ins.
+    /// The profile's assets of one type, and where they are. A selected asset can be handed to
+    /// the loaded production and refining plug-ins.
     /// </summary>
     public partial class AssetsPage : UserControl
     {
         public AssetsPage()
         {
             InitializeComponent();
-            ShowAssets(null);
         }
 
         /// <summary>
@@ -25,18 +24,13 @@ namespace EveMeep3.Pages
         /// </summary>
         public void DisplayItemPage(short typeID)
         {
-            ShowAssets(typeID);
-        }
-
-        private void ShowAssets(short? typeID)
-        {
             assetsListView.BeginUpdate();
             assetsListView.Items.Clear();
             if (Common.Profile != null)
                 foreach (BaseEntity entity in Common.Profile.EntityList)
                     foreach (EntityDataset.AssetsRow row in entity.API.Assets)
                     {
-                        if (typeID != null && row.typeID != typeID)
+                        if (row.typeID != typeID)
                             continue;
                         var type = CoreClass.EveDataset.invTypes.FindBytypeID((short)row.typeID);
                         ListViewItem item = new ListViewItem(new string[] {
@@ -57,8 +51,7 @@ namespace EveMeep3.Pages
 
         private void assetContextMenu_Opening(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            while (assetContextMenu.Items.Count > 1)
-                assetContextMenu.Items.RemoveAt(1);
+            assetContextMenu.Items.Clear();
             foreach (AvailablePlugin plugin in Common.Plugins.AvailablePlugins)
             {
                 IPlugin p = plugin.Instance;
@@ -77,11 +70,6 @@ namespace EveMeep3.Pages
         {
             handOver();
             MainForm.SwitchPage(plugin.MainPage);
-        }
-
-        private void showInfoToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            new ShowInfoForm((short)SelectedAsset.typeID).Show();
         }
     }
 }
