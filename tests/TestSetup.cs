@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Threading;
@@ -38,13 +39,21 @@ namespace Tests
                 if (m_loaded) return;
                 CoreClass.Initialize();
                 DateTime until = DateTime.Now.AddSeconds(30);
-                while (!TestLog.Logged().Any(n => n.Message.Contains("Database Finished Loading")))
+                while (Loads() == 0)
                 {
                     Assert.True(DateTime.Now < until, "the database did not finish loading");
                     Thread.Sleep(50);
                 }
                 m_loaded = true;
             }
+        }
+
+        /// <summary>
+        /// How many loads of the database have finished, the program's own starts included.
+        /// </summary>
+        public static int Loads()
+        {
+            return TestLog.Logged().Count(n => n.Message.Contains("Database Finished Loading"));
         }
     }
 
@@ -54,6 +63,14 @@ namespace Tests
     /// </summary>
     public static class TestPrices
     {
+        /// <summary>
+        /// Where Prices.Close saves the price tables and Prices.Initialize reads them back.
+        /// </summary>
+        public static string PricesFile
+        {
+            get { return Path.Combine(CoreClass.Pathing.getResourcePath(), "Prices.xml"); }
+        }
+
         /// <summary>
         /// Prices.Initialize, then waits until its file has been read.
         /// </summary>

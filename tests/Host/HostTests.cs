@@ -47,11 +47,6 @@ namespace Tests.Host
             }
         }
 
-        static string PricesFile
-        {
-            get { return Path.Combine(CoreClass.Pathing.getResourcePath(), "Prices.xml"); }
-        }
-
         /// <summary>
         /// Waits, showing what the updates bring, until no update is left running: a window
         /// closed under a running update would leave it waiting for that window for ever.
@@ -83,12 +78,11 @@ namespace Tests.Host
             Profile opened = Common.Profile;
             Pump(() => opened.EntityList.All(e => e.API.Wallet.Rows.Count > 0 && File.Exists(Path.Combine(e.FolderPath, "Wallet.xml")))
                 && opened.EntityList.Any(e => e.API.Orders.Rows.Count > 0) && opened.EntityList.Any(e => e.API.Industry.Rows.Count > 0), "the profile's first update");
-            Func<int> loads = () => TestLog.Logged().Count(n => n.Message.Contains("Database Finished Loading"));
-            int before = loads();
+            int before = TestDatabase.Loads();
             var form = new MainForm();
             form.Show();
             // The start loads the database again, under its lock: nothing goes on until it is done.
-            Pump(() => loads() > before, "the database to load");
+            Pump(() => TestDatabase.Loads() > before, "the database to load");
             Assert.NotSame(opened, Common.Profile);
             Assert.Equal(path, Common.Profile.FilePath);
             Settle();
@@ -113,10 +107,10 @@ namespace Tests.Host
             Assert.True(Field<ZedGraph.ZedGraphControl>(page, "zedGraphControl1").GraphPane.CurveList[0].Points.Count > 0);
 
             string key = Api.Key(Common.Profile);
-            File.Delete(PricesFile);
+            File.Delete(TestPrices.PricesFile);
             Settle();
             form.Close();
-            Assert.True(File.Exists(PricesFile));
+            Assert.True(File.Exists(TestPrices.PricesFile));
             Thread.Sleep(300);
             int requests = Api.RequestCount;
             Thread.Sleep(600);

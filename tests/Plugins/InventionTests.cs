@@ -139,7 +139,7 @@ namespace Tests.Plugins
         public void StaleDatacorePricesAreReloadedFromTheMarketAndThePageRedrawsWithThem()
         {
             // No saved prices, and the market sources' datacore prices over five minutes old.
-            File.Delete(Path.Combine(CoreClass.Pathing.getResourcePath(), "Prices.xml"));
+            File.Delete(TestPrices.PricesFile);
             TestPrices.Start();
             foreach (int datacore in new[] { 20172, 20424 })
                 foreach (PricingSourceType source in new[] { PricingSourceType.EveCentral, PricingSourceType.EveMetrics })

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
-using Core;
 using Pricing;
 using Pricing.DataSources;
 using Xunit;
@@ -17,14 +16,13 @@ namespace Tests.Pricing
     public class PricesTests : IDisposable
     {
         const int Forge = 10000002, Domain = 10000043;
-        static string PricesFile { get { return Path.Combine(CoreClass.Pathing.getResourcePath(), "Prices.xml"); } }
 
         readonly List<Prices.PriceChangedEventArgs> changed = new List<Prices.PriceChangedEventArgs>();
 
         public PricesTests()
         {
             TestDatabase.EnsureLoaded();
-            File.Delete(PricesFile);
+            File.Delete(TestPrices.PricesFile);
             TestPrices.Start();
             Prices.PriceChanged += OnPriceChanged;
         }
@@ -34,7 +32,7 @@ namespace Tests.Pricing
             Prices.PriceChanged -= OnPriceChanged;
             Prices.SetPriceDefaultValues("BuyMean", "SellHigh", "BuyMean");
             Prices.DefaultRegionID = Forge;
-            File.Delete(PricesFile);
+            File.Delete(TestPrices.PricesFile);
         }
 
         void OnPriceChanged(object sender, Prices.PriceChangedEventArgs e)
