@@ -104,8 +104,8 @@ namespace Core
             #region async LoadDb
             Action LoadAction = new Action(() =>
             {
-                // Raises the priority of a pooled thread, and that priority is not restored after
-                // the load.
+                // Raises the priority of a pooled thread for the load; it is set back to normal
+                // once the load is done.
                 Thread.CurrentThread.Priority = ThreadPriority.Highest;
                 DateTime start = DateTime.Now;
                 // The version and invTypes tables fill under the invTypes lock, so callers locking
@@ -145,13 +145,14 @@ namespace Core
                     // The version table is already filled at this point, so the name can be read
                     // here.
                     string dbName = "";
-                    if (CoreClass.EveDataset.version.Count > 0)
+                    if (CoreClass.EveDataset.version.Count > 0 && !CoreClass.EveDataset.version[0].IsNull("db_Name"))
                         dbName = CoreClass.EveDataset.version[0].db_Name;
                     // The elapsed time in this message covers all tables, including those filled
                     // before this lock was taken.
                     NotificationLog.RaiseNotifyEvent(null, "CoreClass.Initialize", NotificationLog.NotificationLevel.Message,
                         string.Format("{0} Database Finished Loading: {1}", dbName, DateTime.Now - start));
                 }
+                Thread.CurrentThread.Priority = ThreadPriority.Normal;
             } );
 
             // Delegate BeginInvoke needs a matching EndInvoke. EndLoadDB supplies it and is where
