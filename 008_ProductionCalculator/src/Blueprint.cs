@@ -103,8 +103,7 @@ namespace Production_Calculator
         {
             m_TypeID = typeID;
 
-            // Subscribes to a static event, so every constructed blueprint keeps receiving price
-            // changes.
+            // Subscribes to a static event; the collection unsubscribes a blueprint it drops.
             Prices.PriceChanged += new EventHandler<Prices.PriceChangedEventArgs>(Prices_PriceChanged);
 
             GetMaterials();
@@ -151,7 +150,10 @@ namespace Production_Calculator
                 if (EveAPI.Profile.GlobalAPI != null && EveAPI.Profile.GlobalAPI.Skills.FindBytypeID(n.TypeID) != null)
                     continue;
 
-                this.BaseMaterials.Add(n.TypeID, n.Amount);
+                // A required type that is also a base material needs both amounts.
+                long amount;
+                this.BaseMaterials.TryGetValue(n.TypeID, out amount);
+                this.BaseMaterials[n.TypeID] = amount + n.Amount;
             }
         }
 
@@ -184,7 +186,7 @@ namespace Production_Calculator
         #endregion
 
         #region Class Event Handlers
-        void Prices_PriceChanged(object sender, Prices.PriceChangedEventArgs e)
+        internal void Prices_PriceChanged(object sender, Prices.PriceChangedEventArgs e)
         {
             Core.Database.EveDatabaseDataSet.invBlueprintTypesRow bprow = CoreClass.EveDataset.invBlueprintTypes.FindByblueprintTypeID(TypeID);
             

@@ -53,8 +53,7 @@ namespace Production_Calculator
         #region Class Constructor
         public Material()
         {
-            // Subscribes to a static price event, so the instance keeps reacting after
-            // construction.
+            // Subscribes to a static price event; the collection unsubscribes a material it drops.
             Prices.PriceChanged += new EventHandler<Prices.PriceChangedEventArgs>(Prices_PriceChanged);
         }
 
@@ -83,7 +82,7 @@ namespace Production_Calculator
         #endregion
 
         #region Class Event Handlers
-        void Prices_PriceChanged(object sender, Prices.PriceChangedEventArgs e)
+        internal void Prices_PriceChanged(object sender, Prices.PriceChangedEventArgs e)
         {
             // Only a price change for this type in the default region updates the price, from the
             // selector's choice.
@@ -126,6 +125,7 @@ namespace Production_Calculator
                 {
                     System.Action d = () => { UpdateListViewItem(); };
                     m_lvi.ListView.Invoke(d);
+                    return;
                 }
                 else
                 {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Pricing;
 
 namespace Production_Calculator
 {
@@ -27,6 +28,7 @@ namespace Production_Calculator
         public void Remove(Blueprint bp)
         {
             bp.ParentCollection = null;
+            Prices.PriceChanged -= bp.Prices_PriceChanged;
             Blueprints.Remove(bp);
             RecalculateMaterials();
         }
@@ -34,7 +36,10 @@ namespace Production_Calculator
         public void Clear()
         {
             foreach (Blueprint bp in Blueprints)
+            {
                 bp.ParentCollection = null;
+                Prices.PriceChanged -= bp.Prices_PriceChanged;
+            }
             Blueprints.Clear();
             RecalculateMaterials();
         }
@@ -60,6 +65,7 @@ namespace Production_Calculator
             foreach (short typeID in Materials.Keys.Except(amounts.Keys).ToList())
             {
                 Materials[typeID].ParentCollection = null;
+                Prices.PriceChanged -= Materials[typeID].Prices_PriceChanged;
                 Materials.Remove(typeID);
             }
 

@@ -52,8 +52,7 @@ namespace Tests.Plugins
         }
 
         /// <summary>
-        /// Empties the job first: blueprints and materials stay subscribed to price changes, and
-        /// once out of the job they no longer reach the disposed page.
+        /// Empties the job first, so that its blueprints and materials stop following price changes.
         /// </summary>
         public void Dispose()
         {
@@ -141,6 +140,22 @@ namespace Tests.Plugins
         }
 
         [Fact]
+        public void RequiredTypeThatIsAlsoABaseMaterialNeedsBothAmounts()
+        {
+            var requirements = CoreClass.EveDataset.ramTypeRequirements;
+            var extra = requirements.Rows.Add(2047, 1, 34, 100, 1, 0);
+            try
+            {
+                plugin.Produce(2046);
+                Assert.Contains("Tritanium 770 2.00 1,540.00", Rows("materialsListView"));
+            }
+            finally
+            {
+                requirements.Rows.Remove(extra);
+            }
+        }
+
+        [Fact]
         public void ComponentBlueprintsAddUpAndRemovingOneTakesItsMaterialsAway()
         {
             Choose("Rifter Blueprint");
@@ -166,6 +181,18 @@ namespace Tests.Plugins
             Assert.Equal("Megacyte 55 6,000.00 330,000.00", Rows("materialsListView")[0]);
             Prices.RaisePriceChangedEvent(40, Prices.DefaultRegionID);
             Assert.Equal("Megacyte 55 6,000.00 330,000.00", Rows("materialsListView")[0]);
+        }
+
+        [Fact]
+        public void MaterialDroppedFromTheJobNoLongerFollowsPrices()
+        {
+            plugin.Produce(2046);
+            ListViewItem dropped = Find<ListView>("materialsListView").Items.Cast<ListViewItem>().First(i => i.Text == "Tritanium");
+            plugin.Produce(11372);
+            foreach (PricingSourceType source in Enum.GetValues(typeof(PricingSourceType)))
+                TestPrices.Put(source, Prices.DefaultRegionID, 34, PricingType.BuyMean, 4);
+            Prices.RaisePriceChangedEvent(34, Prices.DefaultRegionID);
+            Assert.Equal("Tritanium 660 2.00 1,320.00", string.Join(" ", dropped.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text)));
         }
     }
 }
