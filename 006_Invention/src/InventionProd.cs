@@ -22,14 +22,32 @@ namespace Invention
         // The background read, so that an update waits for the saved file before counting jobs.
         public static IAsyncResult ReadResult;
 
+        // Set once the saved file has been read, or there is none, so that a file that could not
+        // be read is never written over.
+        private static bool m_fileRead;
+
         public static void Initialize()
         {
             IData = new InventionData();
+            m_fileRead = false;
 
             // Loading runs on a thread-pool thread, so Initialize returns before the XML is read
-            // and the update has run.
+            // and the update has run. EndReadInventionData reports what the load throws.
             Action a = () => { ReadInventionData(); };
-            ReadResult = a.BeginInvoke(null, null);
+            ReadResult = a.BeginInvoke(new AsyncCallback(EndReadInventionData), a);
+        }
+
+        private static void EndReadInventionData(IAsyncResult iar)
+        {
+            try
+            {
+                ((Action)iar.AsyncState).EndInvoke(iar);
+            }
+            catch (Exception ex)
+            {
+                NotificationLog.RaiseNotifyEvent(null, "Invention.ReadInventionData", NotificationLog.NotificationLevel.Critical_Alert,
+                    string.Format("Error Loading Inventions : {0}", ex.Message));
+            }
         }
 
         public static void Close()
@@ -41,7 +59,7 @@ namespace Invention
 
         public static void WriteInventionData()
         {
-            if (IData != null)
+            if (IData != null && m_fileRead)
             {
                 Stream s;
 
@@ -75,14 +93,20 @@ namespace Invention
 
                     lock (IData)
                     {
-                        IData.ReadXml(s);
-
-                        s.Close();
+                        try
+                        {
+                            IData.ReadXml(s);
+                        }
+                        finally
+                        {
+                            s.Close();
+                        }
                         // Rows loaded from disk are accepted so they don't show up as pending
                         // changes.
                         IData.AcceptChanges();
                     }
                 }
+                m_fileRead = true;
 
                 // The job scan runs only when a profile with an entity list is loaded. Otherwise
                 // only the saved file is restored.

@@ -136,6 +136,16 @@ namespace Tests.Plugins
         }
 
         [Fact]
+        public void AFileThatCannotBeReadIsReportedAndNotWrittenOver()
+        {
+            File.WriteAllText(InventionsFile, "<InventionData><Invention>");
+            plugin = Start();
+            Api.Until(() => TestLog.Logged().Any(n => n.Message.StartsWith("Error Loading Inventions")), "the failed read to be reported");
+            plugin.Dispose();
+            Assert.Equal("<InventionData><Invention>", File.ReadAllText(InventionsFile));
+        }
+
+        [Fact]
         public void StaleDatacorePricesAreReloadedFromTheMarketAndThePageRedrawsWithThem()
         {
             // No saved prices, and the market sources' datacore prices over five minutes old.
