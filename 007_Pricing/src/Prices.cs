@@ -248,7 +248,14 @@ namespace Pricing
             // reference.
             Action act = () => 
             { 
-                ReadPrices(); 
+                try 
+                { 
+                    ReadPrices(); 
+                } 
+                catch (Exception ex) 
+                { 
+                    NotificationLog.RaiseNotifyEvent(null, "Prices.ReadPrices", NotificationLog.NotificationLevel.Error, ex.Message); 
+                } 
             }; 
             act.BeginInvoke(null, null); 
         } 
@@ -333,8 +340,7 @@ namespace Pricing
  
             if (myFile.Exists) 
             { 
-                Stream myStream = File.Open(PfilePath, FileMode.Open); 
- 
+                using (Stream myStream = File.Open(PfilePath, FileMode.Open)) 
                 lock (PDataSet) 
                 { 
                     PDataSet.ReadXml(myStream); 
@@ -974,7 +980,7 @@ namespace Pricing
                 { 
                     PricesDataSet.ItemTypeDefaultsRow defRow = PDataSet.ItemTypeDefaults.FindBytypeIDname(typeID, s); 
                     if (defRow != null) 
-                        return GetItemPrice(typeID, defRow.regionID, (PricingType)defRow.pricingType); 
+                        return GetItemPrice(typeID, defRow.regionID == 0 ? DefaultRegionID : defRow.regionID, (PricingType)defRow.pricingType); 
                     else 
                     { 
                         return 0; 

@@ -151,6 +151,9 @@ namespace Tests.Pricing
             Assert.Equal(4.2m, Prices.GetItemPrice(34, PricingDefault.ItemBuy));
             Assert.Equal(4.2m, Prices.GetItemPrice(34, " DefaultBuy"));
             Assert.Equal(3m, Prices.GetItemPrice(34, " Resale"));
+            // Region 0 stands for the default region.
+            defaults.AddItemTypeDefaultsRow(NewDefault(35, "Resale", 0, 0, PricingType.BuyMean));
+            Assert.Equal(9m, Prices.GetItemPrice(35, " Resale"));
         }
 
         static PricesDataSet.ItemTypeDefaultsRow NewDefault(int typeID, string name, int regionID, int priority, PricingType type)
@@ -195,6 +198,57 @@ namespace Tests.Pricing
             Assert.Equal(new[] { 4.40m, 4.25m, 4.30m }, days.Select(d => d.maximum));
             Assert.Equal(new[] { 400000m, 200000m, 400000m }, days.Select(d => d.movement));
             Assert.Equal(new[] { 2, 1, 3 }, days.Select(d => d.orders));
+        }
+
+        [Fact]
+        public void OrderAndHistoryTimesStayUtcWestOfUtc()
+        {
+            string tz = Environment.GetEnvironmentVariable("TZ");
+            Environment.SetEnvironmentVariable("TZ", "America/New_York");
+            TimeZoneInfo.ClearCachedData();
+            try
+            {
+                SetSources(PricingSourceType.EveMetrics);
+                Prices.GetMarketOrders(35, Forge, false);
+                Assert.Equal(new DateTime(2009, 6, 1, 12, 0, 0), Prices.PDataSet.Orders.FindByorderID(1011).issued);
+                Prices.LoadPriceHistory(34, Forge);
+                WaitForChange(34, Forge);
+                Assert.Equal(new[] { new DateTime(2009, 6, 1), new DateTime(2009, 6, 2), new DateTime(2009, 6, 3) },
+                    Prices.PDataSet.PriceHistory.Where(h => h.typeID == 34).Select(h => h.date).OrderBy(d => d));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TZ", tz);
+                TimeZoneInfo.ClearCachedData();
+            }
+        }
+
+        [Fact]
+        public void OrdersLoadSkipsAnOrderItCannotRead()
+        {
+            SetSources(PricingSourceType.EveMetrics);
+            // The second order of type 37 has an ID past the range of an int.
+            Prices.GetMarketOrders(37, Forge, false);
+            Assert.Equal(new[] { 1071 }, Prices.PDataSet.Orders.Where(o => o.typeID == 37).Select(o => o.orderID));
+            Assert.True(Prices.OrdersCached(37, Forge));
+        }
+
+        [Fact]
+        public void OrdersAnswerThatIsNotXmlIsReported()
+        {
+            SetSources(PricingSourceType.EveMetrics);
+            // An address that answers with a picture.
+            TestStub.SetSetting(typeof(Prices), "EveMetricsUrl", TestStub.Url + "images/");
+            try
+            {
+                Prices.GetMarketOrders(35, Forge, false);
+            }
+            finally
+            {
+                TestStub.SetSetting(typeof(Prices), "EveMetricsUrl", TestStub.Url + "market/");
+            }
+            Assert.False(Prices.OrdersCached(35, Forge));
+            Assert.Contains(TestLog.Logged(), n => n.SenderName == "Eve-Metrics" && n.Message.Contains("type=35 LoadXml"));
         }
 
         [Fact]

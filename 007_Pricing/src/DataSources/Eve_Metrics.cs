@@ -276,7 +276,18 @@ namespace Pricing.DataSources
 
             XmlDocument doc = new XmlDocument();
             doc.XmlResolver = null;
-            doc.LoadXml(xmlResult);
+            try
+            {
+                doc.LoadXml(xmlResult);
+            }
+            catch (Exception xe)
+            {
+                NotificationLog.RaiseNotifyEvent(null, "Eve-Metrics",
+                    NotificationLog.NotificationLevel.Error, xe.Message +
+                    xe.StackTrace + "\rtype=" + typeID.ToString() +
+                    " LoadXml parameter\r" + xmlResult);
+                return;
+            }
 
             XmlNodeList orderNodes = 
                 doc.SelectNodes("//orders/order");
@@ -289,6 +300,8 @@ namespace Pricing.DataSources
                 for (int i = 0; i < orderNodes.Count; i++)
                 {
                     MarketOrderClass mo = MarketOrderClass.Deserialize(orderNodes[i]) as MarketOrderClass;
+                    // An order that cannot be read is skipped.
+                    if (mo == null) continue;
                     // The type is not an XML attribute and comes from the request.
                     mo.TypeID = typeID;
                     PricesDataSet.OrdersRow oRow = Prices.PDataSet.Orders.FindByorderID(mo.OrderID);
@@ -308,15 +321,18 @@ namespace Pricing.DataSources
                         Prices.PDataSet.Orders.AddOrdersRow(oRow);
                     }
                 } //for    
+                // The fetch time is written after the orders are stored, so a failed load leaves the
+                // old time or none. It is looked up again under the lock, as a load running at the
+                // same time may have added it.
+                oct = Prices.PDataSet.OrdersCacheTime.FindBytypeIDregionIDDataSourceID(
+                    typeID, regionID,(int)PricingSourceType.EveMetrics);
+                if (oct != null)
+                    oct.lastUpdated = DateTime.Now.ToUniversalTime();
+                else Prices.PDataSet.OrdersCacheTime.AddOrdersCacheTimeRow(typeID, regionID,
+                    DateTime.Now.ToUniversalTime(),(int)PricingSourceType.EveMetrics);
+                Prices.PDataSet.Orders.AcceptChanges();
+                Prices.PDataSet.OrdersCacheTime.AcceptChanges();
             } //tablelock
-            // The fetch time is written after the orders are stored, so a failed load leaves the
-            // old time or none.
-            if (oct != null)
-                oct.lastUpdated = DateTime.Now.ToUniversalTime();
-            else Prices.PDataSet.OrdersCacheTime.AddOrdersCacheTimeRow(typeID, regionID,
-                DateTime.Now.ToUniversalTime(),(int)PricingSourceType.EveMetrics);
-            Prices.PDataSet.Orders.AcceptChanges();
-            Prices.PDataSet.OrdersCacheTime.AcceptChanges();
         }
 
         /// <summary>
@@ -421,7 +437,18 @@ namespace Pricing.DataSources
             }
             XmlDocument doc = new XmlDocument();
             doc.XmlResolver = null;
-            doc.LoadXml(xmlResult);
+            try
+            {
+                doc.LoadXml(xmlResult);
+            }
+            catch (Exception xe)
+            {
+                NotificationLog.RaiseNotifyEvent(null, "Eve-Metrics",
+                    NotificationLog.NotificationLevel.Error, xe.Message +
+                    xe.StackTrace + "\rtype=" + typeID.ToString() +
+                    " LoadXml parameter\r" + xmlResult);
+                return;
+            }
 
             XmlNodeList daynodes = doc.SelectNodes("//history/day");
             bool updated = false;
@@ -431,6 +458,8 @@ namespace Pricing.DataSources
                 {
                     HistoryClass histclass =
                         HistoryClass.Deserialize(daynodes[i]) as HistoryClass;
+                    // A day that cannot be read is skipped.
+                    if (histclass == null) continue;
                     histclass.TypeID = typeID;
                     histclass.RegionID = regionID;
                     PricesDataSet.PriceHistoryRow phRow = Prices.PDataSet.PriceHistory.FindBytypeIDregionIDDataSourceIDdate(
@@ -560,7 +589,7 @@ namespace Pricing.DataSources
                     // retVal.
                     DateTime retVal = DateTime.Now;
                     if (!DateTime.TryParseExact(m_issued, s, 
-                        null, System.Globalization.DateTimeStyles.AssumeUniversal, out retVal))
+                        null, System.Globalization.DateTimeStyles.AssumeUniversal | System.Globalization.DateTimeStyles.AdjustToUniversal, out retVal))
                     {
                         DateTime.TryParse(m_issued, out retVal);
                     }
@@ -588,7 +617,7 @@ namespace Pricing.DataSources
                     string s = "yyyy-MM-dd HH:mm:ss UTC";
                     DateTime retVal = DateTime.Now;
                     if (!DateTime.TryParseExact(m_expires, s,
-                        null, System.Globalization.DateTimeStyles.AssumeUniversal, out retVal))
+                        null, System.Globalization.DateTimeStyles.AssumeUniversal | System.Globalization.DateTimeStyles.AdjustToUniversal, out retVal))
                     {
                         DateTime.TryParse(m_expires, out retVal);
                     }
@@ -763,7 +792,7 @@ namespace Pricing.DataSources
                         // Each day must parse to the same date every time, or the lookup by date
                         // misses and the same day is added again.
                         if (!DateTime.TryParseExact(xele.InnerText, s,
-                            null, System.Globalization.DateTimeStyles.AssumeUniversal, out retVal))
+                            null, System.Globalization.DateTimeStyles.AssumeUniversal | System.Globalization.DateTimeStyles.AdjustToUniversal, out retVal))
                         {
                             DateTime.TryParse(xele.InnerText, out retVal);
                         }
