@@ -223,14 +223,16 @@ namespace Tests.Pricing
             }
         }
 
-        [Fact]
-        public void OrdersLoadSkipsAnOrderItCannotRead()
+        [Theory]
+        [InlineData(PricingSourceType.EveCentral)]
+        [InlineData(PricingSourceType.EveMetrics)]
+        public void OrdersLoadSkipsAnOrderItCannotRead(PricingSourceType source)
         {
-            SetSources(PricingSourceType.EveMetrics);
+            SetSources(source);
             // The second order of type 37 has an ID past the range of an int.
             Prices.GetMarketOrders(37, Forge, false);
             Assert.Equal(new[] { 1071 }, Prices.PDataSet.Orders.Where(o => o.typeID == 37).Select(o => o.orderID));
-            Assert.True(Prices.OrdersCached(37, Forge));
+            Assert.NotNull(Prices.PDataSet.OrdersCacheTime.FindBytypeIDregionIDDataSourceID(37, Forge, (int)source));
         }
 
         [Fact]

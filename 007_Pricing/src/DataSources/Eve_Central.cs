@@ -96,14 +96,26 @@ namespace Pricing.DataSources
             if (xmlResult == string.Empty) return;
             XmlDocument doc = new XmlDocument();
             doc.XmlResolver = null;
-            doc.LoadXml(xmlResult);
+            try
+            {
+                doc.LoadXml(xmlResult);
+            }
+            catch (Exception xe)
+            {
+                NotificationLog.RaiseNotifyEvent(null, "Eve-Central", NotificationLog.NotificationLevel.Error,
+                    xe.Message + "\rtype=" + typeID.ToString() + "\r" + xmlResult);
+                return;
+            }
             lock (Prices.PDataSet.Orders)
             {
                 List<PricesDataSet.OrdersRow> orders = new List<PricesDataSet.OrdersRow>();
                 foreach (XmlNode xn in doc.SelectNodes("//sell_orders/order | //buy_orders/order"))
                 {
                     PricesDataSet.OrdersRow row = Prices.PDataSet.Orders.NewOrdersRow();
-                    row.orderID = int.Parse(xn.Attributes["id"].Value);
+                    int orderID;
+                    // An order whose ID does not fit is skipped, as Eve_Metrics skips an order it cannot read.
+                    if (!int.TryParse(xn.Attributes["id"].Value, out orderID)) continue;
+                    row.orderID = orderID;
                     row.typeID = typeID;
                     row.regionID = int.Parse(xn["region"].InnerText);
                     row.stationID = int.Parse(xn["station"].InnerText);
