@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Core;
 using Core.Database;
@@ -81,12 +82,13 @@ namespace EveMeep3
                 pct.LoadAsync(gfxFileWithPath);
             else
             {
-                // The download and load run on a thread-pool thread, so the returned path may not
-                // exist yet.
+                // The download runs on a thread-pool thread, so the returned path may not exist yet;
+                // the load is posted back to the calling UI thread, which owns the picture box.
+                var ui = SynchronizationContext.Current;
                 var del = new Action(() =>
                                          {
                                              WebInterface.DownloadFile(completeUri, gfxFileWithPath);
-                                             pct.LoadAsync(gfxFileWithPath);
+                                             ui.Post(state => pct.LoadAsync(gfxFileWithPath), null);
                                          });
                 del.BeginInvoke(null, null);
             }

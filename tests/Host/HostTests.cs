@@ -6,6 +6,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Core;
 using EveAPI;
+using EveAPI.API;
 using EveMeep3;
 using EveMeep3.Pages;
 using EveMeep3.UserControls;
@@ -118,6 +119,27 @@ namespace Tests.Host
         }
 
         [Fact]
+        public void MainPageFollowsOnlyTheProfileItShows()
+        {
+            Profile first = Api.OpenSample(), second = Api.OpenSample();
+            Api.NothingDue(first);
+            Api.NothingDue(second);
+            var page = new MainPage(first);
+            Common.SwitchProfile(second);
+            Common.SwitchProfile(second);
+            Assert.Equal(0, Handlers(first, page));
+            Assert.Equal(1, Handlers(second, page));
+            page.Close();
+            Assert.Equal(0, Handlers(second, page));
+        }
+
+        static int Handlers(Profile profile, object page)
+        {
+            var handler = (Delegate)typeof(Profile).GetField("ProfileUpdatedEvent", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(profile);
+            return handler == null ? 0 : handler.GetInvocationList().Count(d => d.Target == page);
+        }
+
+        [Fact]
         public void ListsSortByColumnAndPagesOpenFromTheMainPage()
         {
             var form = StartOnSample();
@@ -157,6 +179,22 @@ namespace Tests.Host
             Assert.NotEmpty(journal.Items);
             Settle();
             form.Close();
+        }
+
+        [Fact]
+        public void AnItemPictureNotYetOnDiskLoadsOnTheWindowsThread()
+        {
+            TestDatabase.EnsureLoaded();
+            TestStub.Start();
+            File.Delete(Path.Combine(CoreClass.Pathing.getResourcePath(), "ItemPictures", "2454.png"));
+            var info = new ShowInfoForm(2454);
+            var picture = Field<PictureBox>(info, "pictureBox");
+            bool? offThread = null;
+            picture.LoadCompleted += (s, e) => offThread = picture.InvokeRequired;
+            info.Show();
+            Pump(() => offThread != null, "the picture");
+            Assert.False(offThread.Value);
+            info.Close();
         }
 
         [Fact]
@@ -239,6 +277,50 @@ namespace Tests.Host
             Assert.Contains("Installer: " + Common.Profile.EntityList.Single(e => e.ID == job.installerID).Name, tip);
             Settle();
             form.Close();
+        }
+
+        /// <summary>
+        /// A manufacturing job on one assembly line of the sample's station.
+        /// </summary>
+        static EntityDataset.IndustryRow Job(EntityDataset.IndustryDataTable jobs, int jobID, DateTime begin, int hours)
+        {
+            var job = jobs.NewIndustryRow();
+            job.uniqueID = jobID.ToString();
+            job.jobID = jobID;
+            job.assemblyLineID = 100004;
+            job.activityID = 1;
+            job.installedItemLocationID = 60008494;
+            job.installedInSolarSystemID = 30002187;
+            job.containerTypeID = 1932;
+            job.timeMultiplier = job.materialMultiplier = 1;
+            job.beginProductionTime = begin;
+            job.endProductionTime = begin.AddHours(hours);
+            jobs.AddIndustryRow(job);
+            return job;
+        }
+
+        [Fact]
+        public void TimelineRefusesAJobStartingWithAShownJobOnItsLine()
+        {
+            TestDatabase.EnsureLoaded();
+            var jobs = new EntityDataset().Industry;
+            var timeline = new Timeline();
+            DateTime start = DateTime.UtcNow.AddHours(1);
+            Assert.True(timeline.AddJob(Job(jobs, 1, start, 2)));
+            timeline.FilteredJobs.Add(1);
+            Assert.False(timeline.AddJob(Job(jobs, 2, start, 1)));
+        }
+
+        [Fact]
+        public void EarliestFreeTimeOnALineTakesItsJobsInTimeOrder()
+        {
+            TestDatabase.EnsureLoaded();
+            var jobs = new EntityDataset().Industry;
+            var timeline = new Timeline();
+            DateTime now = DateTime.UtcNow;
+            timeline.AddJob(Job(jobs, 1, now.AddHours(3), 1));
+            timeline.AddJob(Job(jobs, 2, now.AddHours(1), 1));
+            Assert.Equal(now.AddHours(4), timeline.RowItems[60008494].AssemblyLines[100004].GetEarliestTime(TimeSpan.FromMinutes(90)));
         }
 
         static BaseEntity Standing(BaseEntity entity)

@@ -78,10 +78,10 @@ InitializeComponent();
 ListViewSetSpacing(characterListView,80);
 NotificationLog.Notification+=NotificationLog_Notification;
 Common.ProfileChangedEvent+=Common_ProfileChangedEvent;
-// Replays up to the ten most recent log entries. With 25 entries, i runs 24 down to 15; with 4,
-// the i>=0 bound stops it at 0. Each one is inserted at the top of the list, so the newest ends up
-// lowest of the ten.
-for(int i=NotificationLog.Notifications.Count-1;i>NotificationLog.Notifications.Count-11&&i>=0;i--)
+// Replays up to the ten most recent log entries, oldest first. With 25 entries, i runs 15 up to 24;
+// with 4, from 0. Each one is inserted at the top of the list, so the newest ends up on top, as live
+// entries do.
+for(int i=Math.Max(NotificationLog.Notifications.Count-10,0);i<NotificationLog.Notifications.Count;i++)
 NotificationLog_Notification(null,NotificationLog.Notifications[i]);
 orderColumnSorter=new ListViewColumnSorter(ordersListView);
 industryColumnSorter=new ListViewColumnSorter(industryListView);
@@ -120,6 +120,8 @@ m_prof=null;
 }
 private void Common_ProfileChangedEvent(object sender,EventArgs e)
 {
+if(m_prof!=null)
+m_prof.ProfileUpdatedEvent-=m_prof_ProfileUpdatedEvent;
 m_prof=(EveAPI.Profile)sender;
 m_prof.ProfileUpdatedEvent+=m_prof_ProfileUpdatedEvent;
 LoadProfile();
@@ -163,7 +165,7 @@ for(int i=0;i<entity.API.Wallet.Rows.Count;i++)
 string description=entity.API.Wallet[i].IsdescriptionNull()?"Account":entity.API.Wallet[i].description;
 string name=String.Format("{0} : {1}",entity.API.Wallet[i].accountKey,description);
 ListViewItem item=new ListViewItem(name,group);
-item.Font=new Font(accountsListView.Font,FontStyle.Regular);
+item.Font=accountsListView.Font;
 item.Tag=entity.API.Wallet[i].accountKey;
 ListViewItem.ListViewSubItem isk=new ListViewItem.ListViewSubItem(item,entity.API.Wallet[i].balance.ToString("N2"));
 item.SubItems.Add(isk);

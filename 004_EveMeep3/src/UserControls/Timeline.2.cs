@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
@@ -478,8 +479,8 @@ namespace EveMeep3.UserControls
                     if (jobStart + duration > beginProductionTime)
                         return false;
                 }
-                //else if the window starts first
-                else if (jobStart > beginProductionTime)
+                //else the window starts first, or both start together
+                else
                 {
                     //this job starts inside the window
                     if (jobStart < endProductionTime)
@@ -505,10 +506,10 @@ namespace EveMeep3.UserControls
             // they are.
             DateTime earliestTime = DateTime.Now.ToUniversalTime();
 
-            // Walks jobs in insertion order over every job, filtered or not, and stops at the
+            // Walks jobs in start-time order over every job, filtered or not, and stops at the
             // first gap that is long enough. Example: at 10:00 with a job at 11:00 for 2h, a 30
             // min job returns 10:00 and a 90 min job returns 13:00.
-            foreach (int jobID in Jobs)
+            foreach (int jobID in Jobs.OrderBy(id => this.m_startTimes[id]))
             {
                 //compare start times
                 DateTime jobStart = this.m_startTimes[jobID];
@@ -607,7 +608,8 @@ namespace EveMeep3.UserControls
             foreach (int r in lstRemove)
             {
                 int index = r;
-                RemoveJob(index);
+                // Through the row, so its start times and durations drop the job too.
+                m_owner.RemoveJob(index);
             }
         }
         #endregion job management

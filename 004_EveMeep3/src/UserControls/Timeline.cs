@@ -185,8 +185,9 @@ namespace EveMeep3.UserControls
 
         /// <summary>
         /// Setting this rebuilds FilteredJobs from a DataTable.Select expression over every entity.
-        /// An empty string selects all rows. Any failure, such as a bad expression or no profile,
-        /// is swallowed and leaves FilteredJobs partly or fully cleared, which hides jobs.
+        /// An empty string selects all rows, and with no profile FilteredJobs is left empty. A
+        /// failure, such as a bad expression, is logged and leaves FilteredJobs partly or fully
+        /// cleared, which hides jobs.
         /// </summary>
         public string Filter
         {
@@ -197,6 +198,7 @@ namespace EveMeep3.UserControls
                 {
                     filter = value;
                     FilteredJobs.Clear();
+                    if (Common.Profile == null) return;
 
                     List<DataRow> rows = new List<DataRow>();
 
@@ -213,7 +215,10 @@ namespace EveMeep3.UserControls
 
                     Refresh();
                 }
-                catch { }
+                catch (Exception Ex)
+                {
+                    Core.NotificationLog.RaiseNotifyEvent(this, "Timeline.Filter", Core.NotificationLog.NotificationLevel.Minor, Ex.Message + Ex.StackTrace);
+                }
             }
         }
         #endregion
@@ -699,9 +704,9 @@ namespace EveMeep3.UserControls
             else
                 rowHeight = minrowHeight;
 
-            // The total height grows past the control only when the rows overflow it, and it sets
-            // AutoScrollMinSize at the end of painting, which drives the scrollbars.
-            if (rowHeight * i > this.Height)
+            // The total height grows past the control only when the header and rows overflow it,
+            // and it sets AutoScrollMinSize at the end of painting, which drives the scrollbars.
+            if (rowHeight * i + headerHeight > this.Height)
                 totalHeight = (rowHeight * i) + headerHeight;
             else
                 totalHeight = this.Height;
@@ -718,6 +723,7 @@ namespace EveMeep3.UserControls
 
             try
             {
+                Font headerFont = new Font("Microsoft Sans Serif", 8);
                 //Draw headers
                 for (int j = 0; j < (int)timeLength; j++)
                 {
@@ -727,17 +733,18 @@ namespace EveMeep3.UserControls
                     Headers[r2] = j;
 
                     if (timeLength == TimePeriod.Day)
-                        g.DrawString(j.ToString(), new Font("Microsoft Sans Serif", 8), new SolidBrush(Color.Black), r2, formatCenter);
+                        g.DrawString(j.ToString(), headerFont, Brushes.Black, r2, formatCenter);
 
                     if (timeLength == TimePeriod.Week)
-                        g.DrawString(string.Format("{0}, {1}", StartDate.AddDays(j).DayOfWeek, StartDate.AddDays(j).Day), new Font("Microsoft Sans Serif", 8), new SolidBrush(Color.Black), r2, formatCenter);
+                        g.DrawString(string.Format("{0}, {1}", StartDate.AddDays(j).DayOfWeek, StartDate.AddDays(j).Day), headerFont, Brushes.Black, r2, formatCenter);
 
                     if (timeLength == TimePeriod.Month)
-                        g.DrawString(StartDate.AddDays(j).Day.ToString(), new Font("Microsoft Sans Serif", 8), new SolidBrush(Color.Black), r2, formatCenter);
+                        g.DrawString(StartDate.AddDays(j).Day.ToString(), headerFont, Brushes.Black, r2, formatCenter);
 
                     if (timeLength == TimePeriod.Year)
-                        g.DrawString(((Months)StartDate.AddMonths(j).Month).ToString(), new Font("Microsoft Sans Serif", 8), new SolidBrush(Color.Black), r2, formatCenter);
+                        g.DrawString(((Months)StartDate.AddMonths(j).Month).ToString(), headerFont, Brushes.Black, r2, formatCenter);
                 }
+                headerFont.Dispose();
 
                 if (gridLines)
                 {
@@ -748,9 +755,9 @@ namespace EveMeep3.UserControls
                         Rectangle r2 = new Rectangle((totalWidth / (int)timeLength) * j, headerHeight + 1, ((totalWidth) / (int)timeLength), totalHeight - (headerHeight + 1));
                         g.DrawRectangle(gridPen, r2);
                         if (j % 2 == 0)
-                            g.FillRectangle(new SolidBrush(Color.LightGray), r2);
+                            g.FillRectangle(Brushes.LightGray, r2);
                         else
-                            g.FillRectangle(new SolidBrush(Color.DarkGray), r2);
+                            g.FillRectangle(Brushes.DarkGray, r2);
                     }
 
                     //Draw Horizontal Lines
@@ -772,12 +779,18 @@ namespace EveMeep3.UserControls
                     Pen timePen = new Pen(Color.Crimson, -1);
                     int x = (int)((decimal)(DateTime.Now.ToUniversalTime() - startDate).TotalSeconds * PPS);
                     g.DrawLine(timePen, x, 0, x, totalHeight);
+                    timePen.Dispose();
                 }
             }
             catch (Exception Ex)
             {
                 Core.NotificationLog.RaiseNotifyEvent(this, "Timeline.OnPaint", Core.NotificationLog.NotificationLevel.Minor, Ex.Message + Ex.StackTrace);
             }
+            gridPen.Dispose();
+            gridBrush.Dispose();
+            headerBrush.Dispose();
+            formatCenter.Dispose();
+            mtx.Dispose();
 
             this.SetStyle(ControlStyles.UserPaint, true);
             base.OnPaint(e); // <- use the base onpaint to draw the controls.
@@ -922,7 +935,10 @@ namespace EveMeep3.UserControls
 
             // Corporation jobs get a light-blue 2 px outline instead of the grid pen.
             if (r.isCorp)
-                p = new Pen(new SolidBrush(Color.LightBlue), (float)2);
+            {
+                p.Dispose();
+                p = new Pen(Color.LightBlue, (float)2);
+            }
 
             StringFormat strF = new StringFormat();
             strF.Alignment = StringAlignment.Center;
@@ -937,10 +953,12 @@ namespace EveMeep3.UserControls
 
             g.DrawRectangle(p, rec);
             g.FillRectangle(b, rec);
-            g.DrawString(str, new Font("Courier New", 8), new SolidBrush(Color.Black), rec, strF);
+            using (Font font = new Font("Courier New", 8))
+                g.DrawString(str, font, Brushes.Black, rec, strF);
 
             p.Dispose();
             b.Dispose();
+            strF.Dispose();
         }
 
         private void DrawSelection(Graphics g)
@@ -948,7 +966,8 @@ namespace EveMeep3.UserControls
             if (multiselect)
             {
                 g.DrawRectangle(gridPen, Selection);
-                g.FillRectangle(new SolidBrush(Color.FromArgb(60, Color.Black)), Selection);
+                using (SolidBrush shade = new SolidBrush(Color.FromArgb(60, Color.Black)))
+                    g.FillRectangle(shade, Selection);
             }
         }
         #endregion
