@@ -51,10 +51,11 @@ namespace EveAPI
                     }
 					BlueprintsRow srrow = null;
 					// Keeps exactly one row per itemID: the first one with the latest install
-					// time. All others, including later ties, are queued for deletion.
+					// time, a null one counting as the smallest. All others, including later ties,
+					// are queued for deletion.
 					foreach ( BlueprintsRow bprow in ebps ) {
                         BlueprintsRow row = bprow;
-                        if ( row.installTime != srdate ) 
+                        if ( ( row.IsinstallTimeNull() ? DateTime.FromBinary( 0 ) : row.installTime ) != srdate ) 
                             delrows.Add ( row );
                         else {
                             if ( srrow == null )

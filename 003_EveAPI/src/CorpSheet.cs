@@ -89,8 +89,16 @@ namespace EveAPI
         {
             System.Runtime.Remoting.Messaging.AsyncResult Result = (System.Runtime.Remoting.Messaging.AsyncResult)iar;
             UpdateCorpSheetDelegate d = (UpdateCorpSheetDelegate)Result.AsyncDelegate;
-            // EndInvoke rethrows any exception raised inside UpdateCorporationSheet.
-            d.EndInvoke(iar);
+            // EndInvoke rethrows any exception raised inside UpdateCorporationSheet, which is then
+            // logged.
+            try
+            {
+                d.EndInvoke(iar);
+            }
+            catch (Exception e)
+            {
+                Core.NotificationLog.RaiseNotifyEvent(null, "Update Corporation Sheet", Core.NotificationLog.NotificationLevel.Error, e.Message + e.StackTrace);
+            }
         }
 
     }

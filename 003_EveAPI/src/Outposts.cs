@@ -140,9 +140,16 @@ namespace EveAPI
             System.Runtime.Remoting.Messaging.AsyncResult ar = (System.Runtime.Remoting.Messaging.AsyncResult)iar;
             UpdateOutpostsDelegate d = (UpdateOutpostsDelegate)ar.AsyncDelegate;
 
-            // EndInvoke rethrows any exception raised in UpdateOutposts onto this callback thread.
-            // Nothing catches it here.
-            d.EndInvoke(iar);
+            // EndInvoke rethrows any exception raised in UpdateOutposts onto this callback thread,
+            // where it is logged.
+            try
+            {
+                d.EndInvoke(iar);
+            }
+            catch (Exception e)
+            {
+                NotificationLog.RaiseNotifyEvent(null, "Update Outposts", NotificationLog.NotificationLevel.ERROR, e.Message + e.StackTrace);
+            }
         }
 
     }

@@ -180,8 +180,7 @@ namespace EveAPI
 
         private static void EndUpdateSkills(IAsyncResult iar)
         {
-            // Any exception from UpdateSkills comes back through EndInvoke and is swallowed here,
-            // so a failed refresh leaves no error report.
+            // Any exception from UpdateSkills comes back through EndInvoke and is logged here.
             try
             {
                 System.Runtime.Remoting.Messaging.AsyncResult ar = (System.Runtime.Remoting.Messaging.AsyncResult)iar;
@@ -189,8 +188,10 @@ namespace EveAPI
 
                 d.EndInvoke(iar);
             }
-            catch
-            { }
+            catch (Exception e)
+            {
+                NotificationLog.RaiseNotifyEvent(null, "Update Skills", NotificationLog.NotificationLevel.ERROR, e.Message + e.StackTrace);
+            }
         }
     }
 

@@ -113,8 +113,16 @@ namespace EveAPI
             System.Runtime.Remoting.Messaging.AsyncResult ar = (System.Runtime.Remoting.Messaging.AsyncResult)iar;
             UpdateStandingDelegate d = (UpdateStandingDelegate)ar.AsyncDelegate;
 
-            // EndInvoke rethrows any exception raised in UpdateStanding on this callback thread.
-            d.EndInvoke(iar);
+            // EndInvoke rethrows any exception raised in UpdateStanding on this callback thread,
+            // where it is logged.
+            try
+            {
+                d.EndInvoke(iar);
+            }
+            catch (Exception e)
+            {
+                NotificationLog.RaiseNotifyEvent(null, "Update Standing", NotificationLog.NotificationLevel.ERROR, e.Message + e.StackTrace);
+            }
         }
 
     }

@@ -115,26 +115,28 @@ namespace EveAPI
                         // A starbase with no request in flight is queued at once. One already
                         // listed is re-queued only when its last request began over a minute ago,
                         // which stops overlapping requests on every pass.
-                        if (!posUpdateList.ContainsKey(sb.itemID))
-                        {
-                            posUpdateList.Add(sb.itemID, DateTime.Now);
-                            posIDs.Add(sb.itemID, DateTime.Now);
-                            // Pushes the stored expiry five minutes forward from its old value.
-                            // For example, an expiry of 10:00 becomes 10:05.
-                            sb.detailsCachedUntil = sb.detailsCachedUntil.AddMinutes(5);
-                            sb.AcceptChanges();
-                        }
-                        else
-                        {
-                            DateTime currentCache = posUpdateList[sb.itemID];
-                            if (currentCache.AddMinutes(1) < DateTime.Now)
+                        lock (posUpdateList)
+                            if (!posUpdateList.ContainsKey(sb.itemID))
                             {
-                                sb.detailsCachedUntil = sb.detailsCachedUntil.AddMinutes(5);
-                                sb.AcceptChanges();
+                                posUpdateList.Add(sb.itemID, DateTime.Now);
                                 posIDs.Add(sb.itemID, DateTime.Now);
-                                posUpdateList[sb.itemID] = DateTime.Now;
+                                // Pushes the stored expiry five minutes forward from its old
+                                // value, or from the minimum date above. For example, an expiry
+                                // of 10:00 becomes 10:05.
+                                sb.detailsCachedUntil = detailsCache.AddMinutes(5);
+                                sb.AcceptChanges();
                             }
-                        }
+                            else
+                            {
+                                DateTime currentCache = posUpdateList[sb.itemID];
+                                if (currentCache.AddMinutes(1) < DateTime.Now)
+                                {
+                                    sb.detailsCachedUntil = detailsCache.AddMinutes(5);
+                                    sb.AcceptChanges();
+                                    posIDs.Add(sb.itemID, DateTime.Now);
+                                    posUpdateList[sb.itemID] = DateTime.Now;
+                                }
+                            }
                     }
                 }
                 entity.API.Starbases.AcceptChanges();
@@ -357,7 +359,7 @@ namespace EveAPI
             RaiseStarbaseDataChangedEvent(sb.itemID);
 
             // remove item
-            posUpdateList.Remove(sb.itemID);
+            lock (posUpdateList) posUpdateList.Remove(sb.itemID);
 
             string posName = sb.itemID.ToString();
             if (!sb.IsdisplayNameNull()) if (!string.IsNullOrEmpty(sb.displayName)) posName = sb.displayName;

@@ -89,8 +89,10 @@ namespace EveAPI
             List<EntityDataset.WalletTransactionsRow> wtrs = new List<EntityDataset.WalletTransactionsRow>();
             // Prices are pooled across every entity under the same parent, not just this one, so
             // one entity's update recomputes shared figures.
+            // Each table is read under its lock, as another entity's update may be adding to it.
             foreach (BaseEntity be in entity.Parent.EntityList)
-                wtrs.AddRange(be.API.WalletTransactions.Where(w => w.typeID == typeID));
+                lock (be.API.WalletTransactions)
+                    wtrs.AddRange(be.API.WalletTransactions.Where(w => w.typeID == typeID));
             // Both the low and the median passes rely on this ascending order by absolute price.
             wtrs.Sort(CompareWTR);
 
@@ -111,8 +113,8 @@ namespace EveAPI
                     // zero price leaves the low unset, and the next row takes it.
                     if (sellLow == 0)
                         sellLow = tprice;
-                    // The test uses the signed price, so a negative price never raises the high.
-                    if (wtr.price > sellHigh)
+                    // The test uses the unsigned price, as the low and the sort do.
+                    if (tprice > sellHigh)
                         sellHigh = tprice;
                 }
                 else
@@ -121,7 +123,7 @@ namespace EveAPI
                     buySum += (wtr.quantity * tprice);
                     if (buyLow == 0)
                         buyLow = tprice;
-                    if (wtr.price > buyHigh)
+                    if (tprice > buyHigh)
                         buyHigh = tprice;
                     if (wtr.transactionDateTime > buyLastDate)
                     {
@@ -156,10 +158,7 @@ namespace EveAPI
                         tempSellMiddleQty = wtr.quantity;
                         tempSellMiddle = wtr.quantity * tprice;
                     }
-                    // Because the blending row also satisfies the exact-half test here, it fills
-                    // sellMedian on its own row at its own price. The buy side uses else-if, so
-                    // only the buy side waits for the next row.
-                    if (sellTemp >= sellVolume / 2 && sellMedian == 0)
+                    else if (sellTemp >= sellVolume / 2 && sellMedian == 0)
                     {
                         if (tempSellMiddleQty != 0)
                         {
@@ -331,19 +330,23 @@ namespace EveAPI
                     continue;
                 wtc.AccountKey = accountKey;
                 // Known rows are refreshed and accepted at once, so only new rows show as changes.
-                // They are not counted toward the page size.
-                if (wtt.FindByuniqueID(wtc.UniqueID) != null)
+                // They are not counted toward the page size. The table is locked while it changes,
+                // as another entity's update may be reading it to build prices.
+                lock (wtt)
                 {
-                    wt = wtt.FindByuniqueID(wtc.UniqueID);
-                    WalletTransactionClass.SetWalletTransactionRow(wtc, ref wt);
-                    wt.AcceptChanges();
-                }
-                else
-                {
-                    wt = wtt.NewWalletTransactionsRow();
-                    WalletTransactionClass.SetWalletTransactionRow(wtc, ref wt);
-                    wtt.AddWalletTransactionsRow(wt);
-                    numRows++;
+                    if (wtt.FindByuniqueID(wtc.UniqueID) != null)
+                    {
+                        wt = wtt.FindByuniqueID(wtc.UniqueID);
+                        WalletTransactionClass.SetWalletTransactionRow(wtc, ref wt);
+                        wt.AcceptChanges();
+                    }
+                    else
+                    {
+                        wt = wtt.NewWalletTransactionsRow();
+                        WalletTransactionClass.SetWalletTransactionRow(wtc, ref wt);
+                        wtt.AddWalletTransactionsRow(wt);
+                        numRows++;
+                    }
                 }
 
                 // Each type is listed once, so its prices are rebuilt only once per update.
@@ -372,15 +375,22 @@ namespace EveAPI
             EntityDataset.WalletTransactionsDataTable wtt = entity.API.WalletTransactions;
             AsyncResult ar = (AsyncResult)iar;
             UpdateTransactionsDelegate del = (UpdateTransactionsDelegate)ar.AsyncDelegate;
-            // EndInvoke rethrows any exception from UpdateTransactions. If that happens, the save
-            // below is skipped.
-            del.EndInvoke(iar);
+            try
+            {
+                // EndInvoke rethrows any exception from UpdateTransactions. If that happens, the
+                // save below is skipped and the error is logged.
+                del.EndInvoke(iar);
 
-            // Saves with the schema so InitialTransactionLoad's ReadXml can rebuild the typed
-            // columns.
-            wtt.WriteXml(Path.Combine(entity.FolderPath, "Transactions.xml"), XmlWriteMode.WriteSchema, true);
+                // Saves with the schema so InitialTransactionLoad's ReadXml can rebuild the typed
+                // columns.
+                wtt.WriteXml(Path.Combine(entity.FolderPath, "Transactions.xml"), XmlWriteMode.WriteSchema, true);
 
-            NotificationLog.RaiseNotifyEvent(entity, "Update Transactions", NotificationLog.NotificationLevel.Informational, String.Format("Transactions finished updating for {0}", entity.Name));
+                NotificationLog.RaiseNotifyEvent(entity, "Update Transactions", NotificationLog.NotificationLevel.Informational, String.Format("Transactions finished updating for {0}", entity.Name));
+            }
+            catch (Exception ex)
+            {
+                NotificationLog.RaiseNotifyEvent(entity, "Update Transactions", NotificationLog.NotificationLevel.Error, ex.Message + ex.StackTrace);
+            }
         }
         #endregion
 

@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Linq;
 using System.Xml;
 using EveAPI;
@@ -46,6 +48,20 @@ namespace Tests.EveAPI
             BaseEntity again = Profile.Deserialize(profile.FilePath).GetEntity(Api.Alia);
             Blueprints.InitialBlueprintsLoad(again);
             Assert.Equal(new[] { 700000010, 700000011, 700000013 }, again.API.Blueprints.Select(b => b.itemID).OrderBy(id => id));
+        }
+
+        [Fact]
+        public void ALoadWithARepeatedBlueprintKeepsTheOneLastInstalled()
+        {
+            Profile profile = Api.OpenSample();
+            BaseEntity alia = profile.GetEntity(Api.Alia);
+            string row = "<Blueprints><itemID>700000030</itemID><typeID>691</typeID>{0}</Blueprints>";
+            File.WriteAllText(Path.Combine(alia.FolderPath, "Blueprints.xml"), "<EntityDataset xmlns='http://tempuri.org/EntityDataset.xsd'>"
+                + string.Format(row, "") + string.Format(row, "<installTime>2020-01-02T00:00:00</installTime>") + "</EntityDataset>");
+
+            Blueprints.InitialBlueprintsLoad(alia);
+
+            Assert.Equal(new DateTime(2020, 1, 2), alia.API.Blueprints.Single().installTime);
         }
 
         [Fact]

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Xml;
+using Core;
 using EveAPI;
 using EveAPI.API;
 using Pricing;
@@ -52,6 +53,29 @@ namespace Tests.EveAPI
         }
 
         [Fact]
+        public void TransactionPricesBlendTheTwoMiddleSellsAndTakeTheHighestBuyOfEitherSign()
+        {
+            Prices.PDataSet = new PricesDataSet();
+            BaseEntity alia = Api.OpenSample().GetEntity(Api.Alia);
+            foreach (Tuple<string, int, decimal> t in new[] { Tuple.Create("sell", 10, 5m), Tuple.Create("sell", 10, 7m), Tuple.Create("buy", 1, -4m), Tuple.Create("buy", 1, -6m) })
+            {
+                EntityDataset.WalletTransactionsRow row = alia.API.WalletTransactions.NewWalletTransactionsRow();
+                row.uniqueID = "1000-" + alia.API.WalletTransactions.Rows.Count;
+                row.typeID = 34;
+                row.transactionType = t.Item1;
+                row.quantity = t.Item2;
+                row.price = t.Item3;
+                row.transactionDateTime = DateTime.UtcNow;
+                alia.API.WalletTransactions.AddWalletTransactionsRow(row);
+            }
+
+            Transactions.BuildTransactionPrices(alia, 34);
+
+            PricesDataSet.PricesTableRow tritanium = Prices.PDataSet.PricesTable.FindByDataSourceIDRegionIDTypeID(0, 1, 34);
+            Assert.Equal(new[] { 6m, 6m }, new[] { tritanium.SellMedian, tritanium.BuyHigh });
+        }
+
+        [Fact]
         public void TheCorporationSheetNamesTheCorporationsWallets()
         {
             Profile profile = Api.OpenSample();
@@ -89,6 +113,34 @@ namespace Tests.EveAPI
         }
 
         [Fact]
+        public void UpdatesThatCannotSaveLogTheErrorAndTheProgramGoesOn()
+        {
+            Prices.PDataSet = new PricesDataSet();
+            Profile profile = Api.OpenSample();
+            BaseEntity alia = profile.GetEntity(Api.Alia), corp = profile.GetEntity(Api.Corp);
+            Directory.Delete(alia.FolderPath, true);
+            Directory.Delete(corp.FolderPath, true);
+            Api.ResetGlobal();
+            string outposts = Path.Combine(CoreClass.Pathing.getResourcePath(), "Outposts.xml");
+            Directory.CreateDirectory(outposts);
+            try
+            {
+                using (LogCapture log = new LogCapture())
+                {
+                    Standing.BeginUpdateStanding(alia);
+                    Transactions.BeginUpdateTransactions(alia);
+                    CorpSheet.BeginUpdateCorporationSheet(corp);
+                    Outposts.BeginUpdateOutposts();
+                    Api.Until(() => log.Count(Level.Error, alia.FolderPath) == 2 && log.Has(Level.Error, corp.FolderPath) && log.Has(Level.Error, outposts), "the errors");
+                }
+            }
+            finally
+            {
+                Directory.Delete(outposts);
+            }
+        }
+
+        [Fact]
         public void AStarbaseGetsItsSettingsAndFuelAndKeepsThemWhileListed()
         {
             Profile profile = Api.OpenSample();
@@ -110,6 +162,20 @@ namespace Tests.EveAPI
             corp.API.Starbases.AddStarbasesRow(1, 16213, 30000142, 0, 4, DateTime.UtcNow, DateTime.UtcNow, DateTime.UtcNow, 0, 0, false, false, 0, false, 0, false, false, DateTime.UtcNow, "");
             Run(() => StarbaseList.BeginUpdateStarbaseList(corp), corp, "Starbases finished updating for Sample Industries");
             Assert.Equal(3, corp.API.Starbases.Single().usageFlags);
+        }
+
+        [Fact]
+        public void AStarbaseWhoseDetailsWereNeverFetchedGetsThem()
+        {
+            BaseEntity corp = Api.OpenSample().GetEntity(Api.Corp);
+            StarbaseDetails.InitialStarbaseDetailsLoad(corp);
+            EntityDataset.StarbasesRow starbase = corp.API.Starbases.NewStarbasesRow();
+            starbase.itemID = 1000000123;
+            corp.API.Starbases.AddStarbasesRow(starbase);
+
+            Run(() => StarbaseDetails.BeginUpdateStarbaseDetails(corp), corp, "finished updating for Sample Industries pos 1000000123");
+
+            Assert.Equal(3, starbase.usageFlags);
         }
 
         [Fact]
