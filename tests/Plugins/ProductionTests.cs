@@ -72,8 +72,12 @@ namespace Tests.Plugins
 
         string[] Rows(string listView)
         {
-            return Find<ListView>(listView).Items.Cast<ListViewItem>()
-                .Select(i => string.Join(" ", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text))).ToArray();
+            return Find<ListView>(listView).Items.Cast<ListViewItem>().Select(Line).ToArray();
+        }
+
+        static string Line(ListViewItem item)
+        {
+            return string.Join(" ", item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text));
         }
 
         void Choose(string blueprint)
@@ -192,7 +196,7 @@ namespace Tests.Plugins
             foreach (PricingSourceType source in Enum.GetValues(typeof(PricingSourceType)))
                 TestPrices.Put(source, Prices.DefaultRegionID, 34, PricingType.BuyMean, 4);
             Prices.RaisePriceChangedEvent(34, Prices.DefaultRegionID);
-            Assert.Equal("Tritanium 660 2.00 1,320.00", string.Join(" ", dropped.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text)));
+            Assert.Equal("Tritanium 660 2.00 1,320.00", Line(dropped));
         }
     }
 }
