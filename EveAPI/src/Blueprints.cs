@@ -18,12 +18,12 @@ namespace EveAPI
         /// </summary>
         public static void InitialBlueprintsLoad( BaseEntity entity )
 		{
-			FileInfo returnfinfo = new FileInfo( Path.Combine( entity.FolderPath, "Blueprints.xml" ) );
-			if (!returnfinfo.Exists ) return;
+			FileInfo file = new FileInfo( Path.Combine( entity.FolderPath, "Blueprints.xml" ) );
+			if (!file.Exists ) return;
 			try {
                 // The table is locked so a concurrent save cannot write it while it is half read.
                 lock( entity.API.Blueprints ) {
-					entity.API.Blueprints.ReadXml( returnfinfo.FullName );
+					entity.API.Blueprints.ReadXml( file.FullName );
                     entity.API.Blueprints.AcceptChanges();
                 }
 			} catch( Exception e) {
@@ -35,17 +35,15 @@ namespace EveAPI
 					// Collects every row sharing the error row's itemID, since duplicate item IDs
 					// are what this cleanup removes.
 					List<BlueprintsRow> ebps = new List<BlueprintsRow>();
-					foreach ( BlueprintsRow bprow in entity.API.Blueprints )
+					foreach ( BlueprintsRow row in entity.API.Blueprints )
                     {
-                        BlueprintsRow row = bprow;
                         if (row.itemID == ((BlueprintsRow) errRows[i]).itemID) 
                             ebps.Add(row);
                     }
 					// Starts from the smallest DateTime so any non-null install time wins; rows
 					// with a null install time never raise it.
 					DateTime srdate = DateTime.FromBinary( 0 );
-					foreach ( BlueprintsRow bprow in ebps ) {
-                        BlueprintsRow row = bprow;
+					foreach ( BlueprintsRow row in ebps ) {
                         if (!row.IsinstallTimeNull() && row.installTime > srdate) 
                             srdate = row.installTime;
                     }
@@ -53,8 +51,7 @@ namespace EveAPI
 					// Keeps exactly one row per itemID: the first one with the latest install
 					// time, a null one counting as the smallest. All others, including later ties,
 					// are queued for deletion.
-					foreach ( BlueprintsRow bprow in ebps ) {
-                        BlueprintsRow row = bprow;
+					foreach ( BlueprintsRow row in ebps ) {
                         if ( ( row.IsinstallTimeNull() ? DateTime.FromBinary( 0 ) : row.installTime ) != srdate ) 
                             delrows.Add ( row );
                         else {
@@ -67,8 +64,7 @@ namespace EveAPI
                 }//of each dataset error we have
 				// Deletion happens after all scans so the table is not changed while it is being
 				// enumerated.
-				foreach( BlueprintsRow brrow in delrows ) {
-			        BlueprintsRow row = brrow;
+				foreach( BlueprintsRow row in delrows ) {
 				    row.Delete();
                 }
                 entity.API.Blueprints.AcceptChanges();
@@ -102,8 +98,7 @@ namespace EveAPI
         ///<remarks>NOTE: no method of manipulating the blueprintsrow</remarks>
 		public static void AddBlueprint( BlueprintsDataTable dtable, BlueprintClass aclass )
 		{
-			BlueprintsRow row = null;
-			row = dtable.NewBlueprintsRow();
+			BlueprintsRow row = dtable.NewBlueprintsRow();
 			BlueprintClass.SetBlueprintRow( aclass, ref row );
 			dtable.AddBlueprintsRow( row );
 		}
@@ -117,22 +112,21 @@ namespace EveAPI
             if (entity == null) return;
 			BlueprintsDataTable dtable = entity.API.Blueprints;
 			List<BlueprintsRow> list = new List<BlueprintsRow>();
-			foreach ( BlueprintsRow bprow in entity.API.Blueprints ) {
-                BlueprintsRow row = bprow;
+			foreach ( BlueprintsRow row in entity.API.Blueprints ) {
 				// Valid rows are always kept; only invalid ones are checked against industry jobs
 				// and then assets across the profile.
 				if ( !row.valid ) {
 					bool bfound = false;
-					foreach ( BaseEntity entity01 in (entity.Parent.EntityList) ) {
-						DataRow[] rows = entity01.API.Industry.Select( "installedItemID=" + row.itemID.ToString() );
+					foreach ( BaseEntity owner in (entity.Parent.EntityList) ) {
+						DataRow[] rows = owner.API.Industry.Select( "installedItemID=" + row.itemID.ToString() );
 						if ( rows.Length > 0 ) {
 							bfound = true;
 							break;
 						}
 					}
 					if ( !bfound ) {
-						foreach ( BaseEntity entity01 in (entity.Parent.EntityList) ) {
-							DataRow[] rows = entity01.API.Assets.Select( "itemID=" + row.itemID.ToString() );
+						foreach ( BaseEntity owner in (entity.Parent.EntityList) ) {
+							DataRow[] rows = owner.API.Assets.Select( "itemID=" + row.itemID.ToString() );
 							if ( rows.Length > 0 ) {
 								bfound = true;
 								break;
@@ -201,19 +195,16 @@ namespace EveAPI
             if (profile == null) return null;
             try
             {
-                BaseEntity iEntity;
-                foreach (BaseEntity aEntity in profile.EntityList)
+                foreach (BaseEntity entity in profile.EntityList)
                 {
-                    iEntity = aEntity;
-                    if (iEntity.ID == installerID)
-                        return (iEntity);
+                    if (entity.ID == installerID)
+                        return (entity);
                 }
-                foreach (BaseEntity aEntity in profile.EntityList)
+                foreach (BaseEntity entity in profile.EntityList)
                 {
-                    iEntity = aEntity;
-                    DataRow[] rows = iEntity.API.MemberTracking.Select("characterID = " + installerID.ToString());
+                    DataRow[] rows = entity.API.MemberTracking.Select("characterID = " + installerID.ToString());
                     if (rows.Length > 0)
-                        return (iEntity);
+                        return (entity);
                 }
                 return null;
             }
