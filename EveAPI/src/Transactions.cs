@@ -235,11 +235,11 @@ namespace EveAPI
         {
             if (entity == null || entity.Parent == null)
                 return;
-            string caller;
+            string requestURI;
             if (entity.GetType() == typeof(Corporation))
-                caller = "corp/" + URI;
+                requestURI = "corp/" + URI;
             else
-                caller = "char/" + URI;
+                requestURI = "char/" + URI;
 
             // beforeTransID 0 asks for the newest page. Corporations then go through account keys
             // 1000 to 1006 in turn, and characters use only 1000.
@@ -255,17 +255,17 @@ namespace EveAPI
             {
                 string args = String.Format("characterid={0}&accountKey={1}&beforeTransID={2}", characterID, accountKey, beforeTransID);
 
-                APIResult xdoc = APICalls.CreateRequest(entity.Parent, caller, RequiresFullKey, args);
+                APIResult result = APICalls.CreateRequest(entity.Parent, requestURI, RequiresFullKey, args);
                 // The cache time only ever moves forward across pages.
-                if (entity.Caches[APITypes.Transactions] <= xdoc.CachedUntil)
-                    entity.Caches[APITypes.Transactions] = xdoc.CachedUntil;
+                if (entity.Caches[APITypes.Transactions] <= result.CachedUntil)
+                    entity.Caches[APITypes.Transactions] = result.CachedUntil;
 
                 // Parsing still runs after an error. A null document makes the parser end paging
                 // for this account.
-                if (!xdoc)
-                    NotificationLog.RaiseNotifyEvent(xdoc, "Update Transactions", NotificationLog.NotificationLevel.Error, String.Format("Error Updating Transactions for {0}: {1}", entity.Name, xdoc.ErrorMessage));
+                if (!result)
+                    NotificationLog.RaiseNotifyEvent(result, "Update Transactions", NotificationLog.NotificationLevel.Error, String.Format("Error Updating Transactions for {0}: {1}", entity.Name, result.ErrorMessage));
 
-                ParseTransactionRows(entity, accountKey, ref beforeTransID, xdoc.Xdoc, changedTypeIDs);
+                ParseTransactionRows(entity, accountKey, ref beforeTransID, result.Xdoc, changedTypeIDs);
                 if (beforeTransID == 0)
                     bDone = true;
                 // When one corporation account is finished, paging restarts on the next key.
@@ -317,9 +317,8 @@ namespace EveAPI
             //each api call is 1000 transactions or however many covers the past 7 days
             //an external call is made to update the price table once we have all the information, up until the latest call
             EntityDataset.WalletTransactionsRow wt = null;
-            // Despite its name, this tracks the smallest transaction ID in the page, which becomes
-            // the next beforeTransID cursor.
-            long largestTransID = long.MaxValue;
+            // The smallest transaction ID in the page, which becomes the next beforeTransID cursor.
+            long smallestTransID = long.MaxValue;
             DateTime earliestTransDate = DateTime.MaxValue;
             int numRows = 0;
 
@@ -352,8 +351,8 @@ namespace EveAPI
                 // Each type is listed once, so its prices are rebuilt only once per update.
                 if (!changedTypeIDs.Contains(wtc.TypeID))
                     changedTypeIDs.Add(wtc.TypeID);
-                if (largestTransID > wtc.TransactionID)
-                    largestTransID = wtc.TransactionID;
+                if (smallestTransID > wtc.TransactionID)
+                    smallestTransID = wtc.TransactionID;
                 if (earliestTransDate > wtc.TransactionDateTime)
                     earliestTransDate = wtc.TransactionDateTime;
             }
@@ -363,8 +362,8 @@ namespace EveAPI
             // paging.
             if (numRows != 1000 || DateTime.Now - earliestTransDate > new TimeSpan(7, 0, 0, 0))
                 beforeTransID = 0L;
-            else if (largestTransID != long.MaxValue && largestTransID > 0)
-                beforeTransID = largestTransID;
+            else if (smallestTransID != long.MaxValue && smallestTransID > 0)
+                beforeTransID = smallestTransID;
         }
 
         private static void EndUpdateTransactions(IAsyncResult iar)
