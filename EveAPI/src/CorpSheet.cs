@@ -37,7 +37,7 @@ namespace EveAPI
             var d = new UpdateCorpSheetDelegate(UpdateCorporationSheet);
             // Delegate BeginInvoke must be paired with EndInvoke, which the callback does; no
             // state object is needed.
-            d.BeginInvoke(entity, new AsyncCallback(CorpSheet.EndUpdateCharacterSheet),null);
+            d.BeginInvoke(entity, new AsyncCallback(CorpSheet.EndUpdateCorporationSheet),null);
         }
 
 
@@ -85,7 +85,7 @@ namespace EveAPI
         }
 
         
-        private static void EndUpdateCharacterSheet(IAsyncResult iar)
+        private static void EndUpdateCorporationSheet(IAsyncResult iar)
         {
             System.Runtime.Remoting.Messaging.AsyncResult Result = (System.Runtime.Remoting.Messaging.AsyncResult)iar;
             UpdateCorpSheetDelegate d = (UpdateCorpSheetDelegate)Result.AsyncDelegate;
