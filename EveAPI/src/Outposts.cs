@@ -106,10 +106,9 @@ namespace EveAPI
             // write the data to the xml file.
             data.WriteXml(Path.Combine(CoreClass.Pathing.getResourcePath(), m_fileName), System.Data.XmlWriteMode.WriteSchema, true);
 
-            GlobalDataset.CacheTimesDataTable ct;
             // The cache-time table is shared with the skill refresh. The row is keyed by the
             // Outposts table name, so the two refreshes keep separate expiry times.
-            lock (ct = Profile.GlobalAPI.CacheTimes)
+            lock (Profile.GlobalAPI.CacheTimes)
             {
                 // update the cache table
                 GlobalDataset.CacheTimesRow ctr = Profile.GlobalAPI.CacheTimes.FindByTableName(m_tableName);

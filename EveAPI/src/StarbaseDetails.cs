@@ -348,7 +348,7 @@ namespace EveAPI
                         {
                             // Without a timestamp the raw difference is stored as is, and it may
                             // be negative.
-                            fuelRow.usePerHour = (int)oldQuantity;
+                            fuelRow.usePerHour = oldQuantity;
                         }
                     }
                 }
