@@ -93,7 +93,7 @@ namespace EveAPI.API {
             private DataColumn columnlocation;
             private DataColumn columnlocationID;
             private DataColumn columninstallTime;
-            private BlueprintsRowChangeEventHandler ce, cf, cg, ch;
+            private BlueprintsRowChangeEventHandler blueprintsRowChanging, blueprintsRowChanged, blueprintsRowDeleting, blueprintsRowDeleted;
             public BlueprintsDataTable() {
                 this.TableName = "Blueprints";
                 this.BeginInit();

@@ -147,37 +147,37 @@ namespace EveAPI.API {
             
             public event BlueprintsRowChangeEventHandler BlueprintsRowChanging {
                 add {
-                    this.ce += value;
+                    this.blueprintsRowChanging += value;
                 }
                 remove {
-                    this.ce -= value;
+                    this.blueprintsRowChanging -= value;
                 }
             }
             
             public event BlueprintsRowChangeEventHandler BlueprintsRowChanged {
                 add {
-                    this.cf += value;
+                    this.blueprintsRowChanged += value;
                 }
                 remove {
-                    this.cf -= value;
+                    this.blueprintsRowChanged -= value;
                 }
             }
             
             public event BlueprintsRowChangeEventHandler BlueprintsRowDeleting {
                 add {
-                    this.cg += value;
+                    this.blueprintsRowDeleting += value;
                 }
                 remove {
-                    this.cg -= value;
+                    this.blueprintsRowDeleting -= value;
                 }
             }
             
             public event BlueprintsRowChangeEventHandler BlueprintsRowDeleted {
                 add {
-                    this.ch += value;
+                    this.blueprintsRowDeleted += value;
                 }
                 remove {
-                    this.ch -= value;
+                    this.blueprintsRowDeleted -= value;
                 }
             }
             
@@ -313,32 +313,32 @@ namespace EveAPI.API {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.cf != null)) {
-                    this.cf(this, new BlueprintsRowChangeEvent(((BlueprintsRow)(e.Row)), e.Action));
+                if ((this.blueprintsRowChanged != null)) {
+                    this.blueprintsRowChanged(this, new BlueprintsRowChangeEvent(((BlueprintsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ce != null)) {
-                    this.ce(this, new BlueprintsRowChangeEvent(((BlueprintsRow)(e.Row)), e.Action));
+                if ((this.blueprintsRowChanging != null)) {
+                    this.blueprintsRowChanging(this, new BlueprintsRowChangeEvent(((BlueprintsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ch != null)) {
-                    this.ch(this, new BlueprintsRowChangeEvent(((BlueprintsRow)(e.Row)), e.Action));
+                if ((this.blueprintsRowDeleted != null)) {
+                    this.blueprintsRowDeleted(this, new BlueprintsRowChangeEvent(((BlueprintsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.cg != null)) {
-                    this.cg(this, new BlueprintsRowChangeEvent(((BlueprintsRow)(e.Row)), e.Action));
+                if ((this.blueprintsRowDeleting != null)) {
+                    this.blueprintsRowDeleting(this, new BlueprintsRowChangeEvent(((BlueprintsRow)(e.Row)), e.Action));
                 }
             }
             
