@@ -22,9 +22,9 @@ namespace EveMeep3.UserControls
         {
             public int ClickedID;
 
-            public TimelineClickEventArgs(int m_region)
+            public TimelineClickEventArgs(int clickedID)
             {
-                ClickedID = m_region;
+                ClickedID = clickedID;
             }
         }
 
@@ -92,9 +92,9 @@ namespace EveMeep3.UserControls
 
         public event EventHandler<TimelineClickEventArgs> JobClickedEvent = null;
 
-        private void RaiseHeaderClickedEvent(object sender, int m_headerID)
+        private void RaiseHeaderClickedEvent(object sender, int headerID)
         {
-            RaiseHeaderClickedEvent(sender, new TimelineClickEventArgs(m_headerID));
+            RaiseHeaderClickedEvent(sender, new TimelineClickEventArgs(headerID));
         }
 
         private void RaiseHeaderClickedEvent(object sender, TimelineClickEventArgs args)
@@ -103,9 +103,9 @@ namespace EveMeep3.UserControls
                 HeaderClickedEvent(sender, args);
         }
 
-        private void RaiseJobClickedEvent(object sender, int m_headerID)
+        private void RaiseJobClickedEvent(object sender, int jobID)
         {
-            RaiseJobClickedEvent(sender, new TimelineClickEventArgs(m_headerID));
+            RaiseJobClickedEvent(sender, new TimelineClickEventArgs(jobID));
         }
 
         private void RaiseJobClickedEvent(object sender, TimelineClickEventArgs args)
@@ -801,7 +801,7 @@ namespace EveMeep3.UserControls
         {
             foreach (KeyValuePair<int, TimelineRow> row in DisplayedRows)
             {
-                int x = 0;
+                int drawnLines = 0;
                 foreach (KeyValuePair<int, AssemblyLine> line in row.Value.AssemblyLines)
                 {
                     bool hasJobs = false;
@@ -843,7 +843,7 @@ namespace EveMeep3.UserControls
 
                             // Vertical slot is the row's base slot plus the number of assembly
                             // lines already drawn with jobs. Jobs on the same line share a slot.
-                            Rectangle rec1 = new Rectangle(x_start, (rowHeight) * (row.Key + x) + headerHeight, x_length, rowHeight);
+                            Rectangle rec1 = new Rectangle(x_start, (rowHeight) * (row.Key + drawnLines) + headerHeight, x_length, rowHeight);
                             DrawRectangle(g, rec1, row_job_id);
                             // Rectangles are dictionary keys, so two jobs with identical
                             // rectangles keep only the last job ID for hit testing.
@@ -859,7 +859,7 @@ namespace EveMeep3.UserControls
                                 if (x_length < 2)
                                     x_length = 2;
 
-                                Rectangle rec1 = new Rectangle(0, (rowHeight) * (row.Key + x) + headerHeight, x_length, rowHeight);
+                                Rectangle rec1 = new Rectangle(0, (rowHeight) * (row.Key + drawnLines) + headerHeight, x_length, rowHeight);
                                 DrawRectangle(g, rec1, row_job_id);
                                 DisplayedJobs[rec1] = row_job_id;
                             }
@@ -868,7 +868,7 @@ namespace EveMeep3.UserControls
                                 {
                                     hasJobs = true;
 
-                                    Rectangle rec1 = new Rectangle(0, (rowHeight) * (row.Key + x) + headerHeight, ((Size.Width / (int)timeLength) * (int)timeLength), rowHeight);
+                                    Rectangle rec1 = new Rectangle(0, (rowHeight) * (row.Key + drawnLines) + headerHeight, ((Size.Width / (int)timeLength) * (int)timeLength), rowHeight);
                                     DrawRectangle(g, rec1, row_job_id);
                                     DisplayedJobs[rec1] = row_job_id;
                                 }
@@ -879,7 +879,7 @@ namespace EveMeep3.UserControls
                     // Only assembly lines that produced a bar take up a slot, which matches the
                     // per-row Count used to size the layout.
                     if (hasJobs)
-                        x++;
+                        drawnLines++;
                 }
             }
 
