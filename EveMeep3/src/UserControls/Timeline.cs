@@ -657,7 +657,7 @@ namespace EveMeep3.UserControls
         {
             //Create some usable GDI stuff.
             gridBrush = new SolidBrush(gridColor);
-            gridPen = new Pen(gridBrush, (float)lineThickness);
+            gridPen = new Pen(gridBrush, lineThickness);
             headerBrush = new SolidBrush(headerColor);
 
             //Create a String format so I can have aligned strings
@@ -897,7 +897,7 @@ namespace EveMeep3.UserControls
             // label falls back to the numeric type ID.
             Core.Database.EveDatabaseDataSet.invTypesRow drow = Core.CoreClass.EveDataset.invTypes.FindBytypeID((short)r.installedItemTypeID);
 
-            Pen p = new Pen(gridBrush, (float)lineThickness);
+            Pen p = new Pen(gridBrush, lineThickness);
             Brush b;
             Color c = Color.Black;
 
@@ -937,7 +937,7 @@ namespace EveMeep3.UserControls
             if (r.isCorp)
             {
                 p.Dispose();
-                p = new Pen(Color.LightBlue, (float)2);
+                p = new Pen(Color.LightBlue, 2);
             }
 
             StringFormat strF = new StringFormat();

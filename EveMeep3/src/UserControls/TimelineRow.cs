@@ -607,9 +607,8 @@ namespace EveMeep3.UserControls
 
             foreach (int r in lstRemove)
             {
-                int index = r;
                 // Through the row, so its start times and durations drop the job too.
-                m_owner.RemoveJob(index);
+                m_owner.RemoveJob(r);
             }
         }
         #endregion job management
