@@ -126,7 +126,7 @@ namespace EveMeep3
                 if (dbVErsion == null)
                     return null;
                 
-                Component comp = new Component
+                return new Component
                 {
                     CurrentVersion = dbVErsion,
                     ComponentType = Component.Type.Other,
@@ -135,8 +135,6 @@ namespace EveMeep3
                     Name = Path.GetFileNameWithoutExtension(CoreClass.DBFileLocation),
                     CurrentMD5 = Helper.GetMD5HashFromFile(CoreClass.DBFileLocation)
                 };
-
-                return comp;
             }
             catch { }
 

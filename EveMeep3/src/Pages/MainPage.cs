@@ -494,7 +494,7 @@ columnSorter.SortColumn=e.Column;
 columnSorter.Order=SortOrder.Ascending;
 }
 // Perform the sort with these new sort options.
-((ListView)sender).Sort();
+list.Sort();
 list.EndUpdate();
 }
 private void showInfoToolStripMenuItem_Click(object sender,EventArgs e)
