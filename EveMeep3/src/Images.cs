@@ -17,11 +17,11 @@ namespace EveMeep3
         /// folder with icon true. -1 gives an empty string, and any other group gives the base URL
         /// with icon false, which leads to the graphic lookup.
         /// </summary>
-        private static string GetRootURL(int s, out bool icon)
+        private static string GetRootURL(int rootMarketGroupID, out bool icon)
         {
             string rootURL = itemDownloadURL;
 
-            switch (s)
+            switch (rootMarketGroupID)
             {
                 case -1: rootURL = string.Empty; icon = false; break;
                 case 2: rootURL += "64x64/"; icon = true; break;
@@ -108,15 +108,15 @@ namespace EveMeep3
 
             short pid = CoreClass.EveDataset.invTypes.FindBytypeID((short)typeID).marketGroupID;
 
-            bool done = true;
-            while (done)
+            bool walking = true;
+            while (walking)
             {
                 var ip = CoreClass.EveDataset.invMarketGroups.FindBymarketGroupID(pid);
 
                 if (ip != null && ip.IsparentGroupIDNull() == false && ip.parentGroupID != 0)
                     pid = ip.parentGroupID;
                 else
-                    done = false;
+                    walking = false;
             }
             return pid;
         }
