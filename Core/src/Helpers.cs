@@ -141,20 +141,20 @@ namespace Core
         /// <summary>
         /// IDs 1 and 2 are fixed pseudo-regions built here, never looked up in the dataset.
         /// </summary>
-        public static MapRegions GetRegion(int typeID )
+        public static MapRegions GetRegion(int regionID )
         {
             MapRegions reg;
-            if (typeID == 1)
+            if (regionID == 1)
             {
                 reg = new MapRegions(1, " Transactions");
                 return reg;
             }
-            if (typeID == 2)
+            if (regionID == 2)
             {
                 reg = new MapRegions(2, " manual entry");
                 return reg;
             }
-            var query = from i in CoreClass.EveDataset.mapRegions where i.regionID == typeID select i;
+            var query = from i in CoreClass.EveDataset.mapRegions where i.regionID == regionID select i;
             // First() throws InvalidOperationException when no region has this ID.
             var reg1 = query.First();
             reg = new MapRegions(reg1);
