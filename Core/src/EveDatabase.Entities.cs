@@ -24,15 +24,15 @@ namespace Core
         public string TypeName { get; set; }
 
         /// <summary>
-        /// True when typeID is a blueprint. isBp then tells an invented (tech 2) blueprint, whose
+        /// True when typeID is a blueprint. isInvented then tells an invented (tech 2) blueprint, whose
         /// build cost is an invention cost, from one bought as a copy.
         /// </summary>
-        public static bool IsBP(short typeID, out bool isBp)
+        public static bool IsBP(short typeID, out bool isInvented)
         {
-            isBp = false;
+            isInvented = false;
             var bp = CoreClass.EveDataset.invBlueprintTypes.FindByblueprintTypeID(typeID);
             if (bp == null) return false;
-            isBp = !bp.IsparentBlueprintTypeIDNull();
+            isInvented = !bp.IsparentBlueprintTypeIDNull();
             return true;
         }
     }
