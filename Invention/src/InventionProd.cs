@@ -144,7 +144,7 @@ namespace Invention
 
                         // Statistics are kept per installer and installed item type. The first job
                         // for a pair creates its row, and later jobs increment it.
-                        InventionData.InventionRow inv = IData.Invention.FindByinstallerIDinstalledItemTypeID(rowInv.installerID, (int)rowInv.installedItemTypeID);
+                        InventionData.InventionRow inv = IData.Invention.FindByinstallerIDinstalledItemTypeID(rowInv.installerID, rowInv.installedItemTypeID);
 
                         if (inv != null)
                         {
@@ -160,7 +160,7 @@ namespace Invention
                         {
                             inv = IData.Invention.NewInventionRow();
                             inv.installerID = rowInv.installerID;
-                            inv.installedItemTypeID = (int)rowInv.installedItemTypeID;
+                            inv.installedItemTypeID = rowInv.installedItemTypeID;
                             inv.completed = 1;
                             if (rowInv.completedStatus == 1)
                                 inv.completedSuccessfully = 1;
