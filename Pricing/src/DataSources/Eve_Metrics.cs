@@ -299,7 +299,7 @@ namespace Pricing.DataSources
                 ClearTypeOrders(typeID, regionID);
                 for (int i = 0; i < orderNodes.Count; i++)
                 {
-                    MarketOrderClass mo = MarketOrderClass.Deserialize(orderNodes[i]) as MarketOrderClass;
+                    MarketOrderClass mo = MarketOrderClass.Deserialize(orderNodes[i]);
                     // An order that cannot be read is skipped.
                     if (mo == null) continue;
                     // The type is not an XML attribute and comes from the request.
@@ -309,7 +309,7 @@ namespace Pricing.DataSources
                     {
                         // An order already stored, from another source or another type or region,
                         // is overwritten only when its remaining volume has gone down.
-                        if ((decimal)oRow.volRemaining > mo.VolRemaining)
+                        if (oRow.volRemaining > mo.VolRemaining)
                         { //update the oRow
                             MarketOrderClass.SetOrdersRow(mo, ref oRow);
                         }
@@ -457,7 +457,7 @@ namespace Pricing.DataSources
                 for (int i = 0; i < daynodes.Count; i++)
                 {
                     HistoryClass histclass =
-                        HistoryClass.Deserialize(daynodes[i]) as HistoryClass;
+                        HistoryClass.Deserialize(daynodes[i]);
                     // A day that cannot be read is skipped.
                     if (histclass == null) continue;
                     histclass.TypeID = typeID;
@@ -660,7 +660,7 @@ namespace Pricing.DataSources
                 orow.volRemaining = (int)oclass.VolRemaining;
                 orow.issued = oclass.Issued;
                 // Whole days only: 89 days 23 hours gives 89.
-                orow.duration = (int)(oclass.Expires - oclass.Issued).Days;
+                orow.duration = (oclass.Expires - oclass.Issued).Days;
                 orow.DataSourceID = (int)PricingSourceType.EveMetrics;
             }
 
