@@ -46,8 +46,7 @@ namespace Pricing.DataSources
         /// </summary>
         private static string BuildUri(string suffix)
         {
-            string uri = m_uri + suffix + "key=" + AppKey;
-            return uri;
+            return m_uri + suffix + "key=" + AppKey;
         }
 
         public override decimal GetItemPrice(int typeID, int regionID, PricingType type)
