@@ -548,10 +548,8 @@ namespace Pricing
             string newDefaultSell, 
             string newDefaultBuild) 
         { 
-            // The lookup names come from GetPricingDefaultString(0/1/2), so this assumes ItemBuy,
-            // ItemSell and ItemBuild have the values 0, 1 and 2.
             PricesDataSet.ItemTypeDefaultsRow o = 
-                PDataSet.ItemTypeDefaults.FindBytypeIDname(0, GetPricingDefaultString(0)); 
+                PDataSet.ItemTypeDefaults.FindBytypeIDname(0, GetPricingDefaultString((int)PricingDefault.ItemBuy)); 
  
             if (o != null) 
             { 
@@ -560,7 +558,7 @@ namespace Pricing
                 o.AcceptChanges(); 
             } 
  
-            o = PDataSet.ItemTypeDefaults.FindBytypeIDname(0, GetPricingDefaultString(1)); 
+            o = PDataSet.ItemTypeDefaults.FindBytypeIDname(0, GetPricingDefaultString((int)PricingDefault.ItemSell)); 
  
             if (o != null) //sell price 
             { 
@@ -568,7 +566,7 @@ namespace Pricing
                 o.AcceptChanges(); 
             } 
  
-            o = PDataSet.ItemTypeDefaults.FindBytypeIDname(0, GetPricingDefaultString(2)); 
+            o = PDataSet.ItemTypeDefaults.FindBytypeIDname(0, GetPricingDefaultString((int)PricingDefault.ItemBuild)); 
  
             if (o != null) //build price 
             { 
