@@ -132,7 +132,7 @@ namespace Production_Calculator
                     m_lvi.SubItems["Amount"].Text = AdjustedAmount.ToString("N0");
                     m_lvi.SubItems["Price"].Text = Price.ToString("N2");
                     // Total is unit price times amount, for example 2.50 × 1,000 = 2,500.00.
-                    m_lvi.SubItems["TotalPrice"].Text = (Price * (decimal)AdjustedAmount).ToString("N2");
+                    m_lvi.SubItems["TotalPrice"].Text = (Price * AdjustedAmount).ToString("N2");
                 }
             }
 
@@ -157,7 +157,7 @@ namespace Production_Calculator
             lvi.Tag = m.TypeID;
             lvi.SubItems.Add(new System.Windows.Forms.ListViewItem.ListViewSubItem(lvi, m.AdjustedAmount.ToString("N0")) { Name = "Amount" });
             lvi.SubItems.Add(new System.Windows.Forms.ListViewItem.ListViewSubItem(lvi, m.Price.ToString("N2")) { Name = "Price" });
-            lvi.SubItems.Add(new System.Windows.Forms.ListViewItem.ListViewSubItem(lvi, (m.Price * (decimal)m.AdjustedAmount).ToString("N2")) { Name = "TotalPrice" });
+            lvi.SubItems.Add(new System.Windows.Forms.ListViewItem.ListViewSubItem(lvi, (m.Price * m.AdjustedAmount).ToString("N2")) { Name = "TotalPrice" });
 
             m.LVItem = lvi;
 
