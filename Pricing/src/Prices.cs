@@ -947,12 +947,12 @@ namespace Pricing
             // contiguous.
             for (PricingType pt = PricingType.BuyLow; pt <= PricingType.BuyLast; pt++) 
             { 
-                bool isBp = false; 
+                bool isInvented = false; 
                 // When IsBP answers for this item, BuildCost is listed under a blueprint label,
-                // picked by the isBp flag; otherwise the plain "BuildCost" name is used.
-                if (pt == PricingType.BuildCost && Core.InvTypes.IsBP((short)typeID, out isBp)) 
+                // picked by the isInvented flag; otherwise the plain "BuildCost" name is used.
+                if (pt == PricingType.BuildCost && Core.InvTypes.IsBP((short)typeID, out isInvented)) 
                 { 
-                    if (isBp) 
+                    if (isInvented) 
                         retList.Add(InventionCostStr); 
                     else 
                         retList.Add(BPCCostStr); 
